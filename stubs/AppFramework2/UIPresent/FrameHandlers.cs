@@ -1,4 +1,5 @@
 // Stand-in for the maker's frame services (TelraLia.SuperPass.AppFramework2.UIPresent): the message sink and the status-bar sink that a frame hands to its panels.
+using System;
 using System.Windows.Forms;
 
 namespace TelraLia.SuperPass.AppFramework2.UIPresent
@@ -18,24 +19,37 @@ namespace TelraLia.SuperPass.AppFramework2.UIPresent
             this.caption = caption;
         }
 
-        public virtual void Error(string message)
+        /// <summary>
+        /// When set (by a test), messages go here instead of a message box: (kind, text) gives the
+        /// answer; kind is "Error", "Warning", "Information" or "Confirm".
+        /// </summary>
+        public static Func<string, string, bool> Answer;
+
+        public void Error(string message)
         {
-            MessageBox.Show(this.owner, message, this.caption, MessageBoxButtons.OK, MessageBoxIcon.Error);
+            Show("Error", message, MessageBoxButtons.OK, MessageBoxIcon.Error);
         }
 
-        public virtual void Warning(string message)
+        public void Warning(string message)
         {
-            MessageBox.Show(this.owner, message, this.caption, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+            Show("Warning", message, MessageBoxButtons.OK, MessageBoxIcon.Warning);
         }
 
-        public virtual void Information(string message)
+        public void Information(string message)
         {
-            MessageBox.Show(this.owner, message, this.caption, MessageBoxButtons.OK, MessageBoxIcon.Information);
+            Show("Information", message, MessageBoxButtons.OK, MessageBoxIcon.Information);
         }
 
-        public virtual bool Confirm(string message)
+        public bool Confirm(string message)
         {
-            return MessageBox.Show(this.owner, message, this.caption, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes;
+            return Show("Confirm", message, MessageBoxButtons.YesNo, MessageBoxIcon.Question);
+        }
+
+        private bool Show(string kind, string message, MessageBoxButtons buttons, MessageBoxIcon icon)
+        {
+            if (Answer != null) return Answer(kind, message);
+            DialogResult result = MessageBox.Show(this.owner, message, this.caption, buttons, icon);
+            return result == DialogResult.Yes || result == DialogResult.OK;
         }
     }
 }
