@@ -6,9 +6,6 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using TelraLia.SuperPass.AppFramework2.UIControl;
 using TelraLia.SuperPass.AppFramework2.UIPresent;
-using TelraLia.SuperPass.AppFramework2.BusinessFacade;
-using TelraLia.SuperPass.AppFramework2.DataClient;
-using TelraLia.SuperPass.AppFramework2.Database;
 using TelraLia.Pub.Forms;
 using TelraLia.SuperPass.UIModule.ProductControl;
 using TelraLia.SuperPass.UIModule.Frame;
@@ -20,12 +17,8 @@ using TelraLia.SuperPass.DEC.Message;
 using TelraLia.SuperPass.DEC.Common;
 
 using TelraLia.SuperPass.PubService.ParaServices;
-using TelraLia.SuperPass.PubService.RefServices;
 
-using spSmartControl;
 using TelraLia.SuperPass.Framework.ApplicationContext;
-using TelraLia.SuperPass.DEC.UIControl.Normal.Input;
-using TelraLia.SuperPass.DEC.UIControl.Normal.Common;
 using TelraLia.SuperPass.FrameModule.CodeList;
 using TelraLia.SuperPass.AppFramework2.Common;
 
@@ -94,7 +87,7 @@ namespace TelraLia.SuperPass.DEC.UIControl
 
                 #region 高保真申报区域控制
                 // The 2nd character selects the high-fidelity (GBF) mode. In TRN systems that mode
-                // locks the transport name, and for exports also the voyage number.
+                // opens the transport name, and for exports also the voyage number.
                 if (customsFlagStatus.Substring(1, 1) == "1")
                 {
                     trnModel = enumTrnModel.GBF;
@@ -121,9 +114,9 @@ namespace TelraLia.SuperPass.DEC.UIControl
                 #endregion
 
                 #region 设置预录入框的接收区域
-                // The pre-entry box stays open when the office flag's 1st character is "1" or a
-                // pre-entry number is already present. Otherwise it opens only for four-character
-                // codes starting with "31".
+                // The pre-entry box is locked when the office flag's 1st character is "1" or a
+                // pre-entry number is already present. Otherwise it opens, except that four-character
+                // codes starting with "31" lock it.
                 if (customsFlagStatus.Substring(0, 1) == "1" || decHead1.txtPreEntryId.Text != string.Empty)
                 {
                     CommonTools.SetTextBoxEnable(decHead1, decHead1.txtPreEntryId, true);
@@ -674,6 +667,13 @@ namespace TelraLia.SuperPass.DEC.UIControl
 			decHead1.txtManualNo.Validating +=new CancelEventHandler(txtManualNo_Validating);
 			decHead1.txtTradeMode.Validating +=new CancelEventHandler(txtTradeMode_Validating);
 			decHead1.txtTrafMode.Validated +=new EventHandler(txtTrafMode_Validated);
+			decHead1.menuItemBinding.Click += new EventHandler(menuItemBinding_Click);
+			decHead1.menuItemUnbinding.Click += new EventHandler(menuItemUnbinding_Click);
+			decHead1.txtTradeCode.ReadOnlyChanged += new EventHandler(txtTradeCode_ReadOnlyChanged);
+			decHead1.txtTradeName.ReadOnlyChanged += new EventHandler(txtTradeName_ReadOnlyChanged);
+			decHead1.txtAgentCode.ReadOnlyChanged += new EventHandler(txtAgentCode_ReadOnlyChanged);
+			decHead1.txtAgentName.ReadOnlyChanged += new EventHandler(txtAgentName_ReadOnlyChanged);
+			decHead1.txtManualNo.ReadOnlyChanged += new EventHandler(txtManualNo_ReadOnlyChanged);
 			// The header is bound to a new, empty DecHeadType after the handlers are attached.
 			decHead1.bindingSourceDecHead.DataSource = new DecHeadType();
 

@@ -8,7 +8,6 @@ using System.Data;
 
 using TelraLia.Pub.Forms;
 
-using TelraLia.Pub.Utils;
 
 using TelraLia.SuperPass.Framework.ApplicationContext;
 using TelraLia.SuperPass.FrameModule.CodeList;
@@ -20,12 +19,8 @@ using TelraLia.SuperPass.AppFramework2.UIPresent;
 using TelraLia.SuperPass.DEC.Common;
 using TelraLia.SuperPass.DEC.Entity;
 using TelraLia.SuperPass.DEC.Biz;
-using TelraLia.SuperPass.DEC.Declare.Entity;
-using TelraLia.SuperPass.DEC.Declare.Biz;
 using TelraLia.SuperPass.DEC.Message;
 using TelraLia.SuperPass.DEC.UIPresent;
-using TelraLia.SuperPass.DEC.UIControl.Relation;
-using TelraLia.SuperPass.PubService.RefServices;
 using TelraLia.SuperPass.PubService.ParaServices;
 using TelraLia.SuperPass.PubService.ParaServices.Entity;
 using TelraLia.SuperPass.UIModule.ProductControl;
@@ -55,7 +50,7 @@ namespace TelraLia.SuperPass.DEC.UIControl
                 {
                     SetListEnable(true);
                 }
-                //置备案序号为可改
+                //置备案序号为只读
                 CommonTools.SetTextBoxEnable(decList1, decList1.txtContrItem, true);
                 AddListReadOnlyField(decList1.txtContrItem);
                 lastManualNo = decHead1.txtManualNo.Text.Trim();
@@ -400,7 +395,7 @@ namespace TelraLia.SuperPass.DEC.UIControl
 
         private void txtTradeMode_Validating(object sender, System.ComponentModel.CancelEventArgs e)
         {
-            // Only trade mode 0715 locks the ratio box. Every other mode unlocks it and clears any
+            // Only trade mode 0715 opens the ratio box. Every other mode locks it and clears any
             // ratio already entered.
             if (decHead1.txtTradeMode.Code == "0715")
             {

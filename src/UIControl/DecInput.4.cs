@@ -14,7 +14,6 @@ using TelraLia.SuperPass.PubService.Ref.Entity;
 using TelraLia.SuperPass.DEC.Entity;
 using TelraLia.Pub.Forms;
 using TelraLia.SuperPass.FrameModule.CodeList;
-using TelraLia.SuperPass.UIModule.DecHint.FormGetCodeList;
 
 namespace TelraLia.SuperPass.DEC.UIControl
 {
@@ -95,7 +94,7 @@ namespace TelraLia.SuperPass.DEC.UIControl
                 Trans("INSUR", true);
             }
             // A freight or insurance mark of "1" forces its currency field to be cleared and
-            // re-enabled after Trans has run, whatever Trans did to it.
+            // locked after Trans has run, whatever Trans did to it.
             if (decHead1.txtFeeMark.Code == "1")
             {
                 this.decHead1.txtFeeCurr.Code = "";
@@ -570,7 +569,7 @@ namespace TelraLia.SuperPass.DEC.UIControl
                 // or a null result with no message. The two branches below handle these
                 // separately, so the caller always gets a non-empty ErrMsg when this returns
                 // false.
-                DstImgs = TelraLia.SuperPass.PubService.Ref.DstServices.GetDstImgEntityData(CertCode,"0", ref ErrMsg);
+                DstImgs = TelraLia.SuperPass.PubService.Ref.DstServices.GetDstImgEntityData("Dec", CertCode, 0, ref ErrMsg);
                 if (DstImgs == null && ErrMsg != string.Empty)
                 {
                     Successed = false;

@@ -11,7 +11,6 @@ using TelraLia.SuperPass.DEC.UIPresent;
 using TelraLia.SuperPass.DEC.Common;
 using TelraLia.SuperPass.DEC.UICommon;
 using TelraLia.SuperPass.DEC.Message;
-using TelraLia.SuperPass.DEC.UIControl.YXLYDLL;
 using TelraLia.SuperPass.DEC.Biz;
 
 using TelraLia.SuperPass.UIModule.ProductControl;
@@ -488,7 +487,7 @@ namespace TelraLia.SuperPass.DEC.UIControl
 				// marked "*".
 				if (e.classifyMode == ProductClassifyMode.限制使用的非归类商品)
 				{
-					CommonTools.SetTextBoxEnable(decList1, decList1.txtCodeTS, true);//2007-08-29 编码:使这个文本框可以编辑
+					CommonTools.SetTextBoxEnable(decList1, decList1.txtCodeTS, true);//2007-08-29 编码:使这个文本框只读
 					decList1.ClassMark = "";	//2007-08-15 编码：分类标记问题
 				}
 				else
@@ -644,7 +643,7 @@ namespace TelraLia.SuperPass.DEC.UIControl
 			decList1.txtGNo.Text = System.Convert.ToString(decList1.gridViewList.Rows.Count + 1);//序号自动加1
 			SetDecListDefault();
 			AddListReadOnlyField(decList1.txtCodeTS);
-			CommonTools.SetTextBoxEnable(decList1, decList1.txtCodeTS, true);//删除之后可以在这文本框中填商品信息
+			CommonTools.SetTextBoxEnable(decList1, decList1.txtCodeTS, true);//删除之后这个文本框只读
 			lastContrItem = lastGQty = lastDecTotal = "";
 		}
 		/// <summary>

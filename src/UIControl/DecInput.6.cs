@@ -3,31 +3,16 @@ using System.Drawing;
 using System.Text;
 using System.Data;
 using System.Windows.Forms;
-using TelraLia.Framework.Integrate.Message;
-using TelraLia.Framework.Integrate.Logger;
 using TelraLia.SuperPass.DEC.UIPresent;
-using TelraLia.SuperPass.DEC.UIModel;
-using TelraLia.SuperPass.DEC.BizProcess;
 using TelraLia.SuperPass.DEC.Message;
-using TelraLia.SuperPass.DEC.HintUIControl;
 using TelraLia.SuperPass.DEC.Common;
 using TelraLia.Pub.Forms;
-using UIControlConstants = TelraLia.SuperPass.AppFramework2.UIControl.UIControlConstants;
 using TelraLia.SuperPass.FrameModule.CodeList;
-using TelraLia.SuperPass.DEC.PrintUIControl;
-using TelraLia.SuperPass.AppFramework2.UIModel;
-using TelraLia.SuperPass.AppFramework2.BizProcess;
-using TelraLia.SuperPass.AppFramework2.ResultCheck;
-using TelraLia.SuperPass.AppFramework2.Message;
-using TelraLia.Pub.Data;
 using TelraLia.SuperPass.AppFramework2.Common;
 using TelraLia.SuperPass.AppFramework2.UIPresent;
 using TelraLia.SuperPass.UIModule.ProductControl;
-using TelraLia.SuperPass.FrameModule.Component;
 using TelraLia.SuperPass.Framework.ApplicationContext;
-using TelraLia.SuperPass.PubService.RefServices;
 using TelraLia.SuperPass.PubService.ParaServices;
-using TelraLia.SuperPass.Framework.CommBizClass;
 
 
 namespace TelraLia.SuperPass.DEC.UIControl

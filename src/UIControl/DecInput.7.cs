@@ -9,7 +9,6 @@ namespace TelraLia.SuperPass.DEC.UIControl
     using System.Windows.Forms;
     using TelraLia.Pub.Forms;
     using TelraLia.SuperPass.AppFramework2.BusinessInterface;
-    using TelraLia.SuperPass.AppFramework2.ControlInterface;
     using TelraLia.SuperPass.AppFramework2.UIControl;
     using TelraLia.SuperPass.DecClient.Forms;
     using TelraLia.SuperPass.DEC.Biz;
@@ -20,13 +19,8 @@ namespace TelraLia.SuperPass.DEC.UIControl
     using TelraLia.SuperPass.DEC.UIHint;
     using TelraLia.SuperPass.PubService.ParaServices;
     using ApplicationContext = TelraLia.SuperPass.Framework.ApplicationContext;
-    using TelraLia.SuperPass.DEC.UIControl.UCListItemInfo;
-    using TelraLia.SuperPass.DEC.UIControl.UCContainerInfo;
-    using TelraLia.SuperPass.DEC.UIControl.UCDocumentInfo;
-    using TelraLia.SuperPass.DEC.UIControl.DecLicenseInfo;
 using TelraLia.SuperPass.PubService.Ref;
 using TelraLia.SuperPass.PubService.Ref.Entity;
-using TelraLia.SuperPass.PubService.Utility;
 
     /// <summary>
     /// 报关单录入

@@ -20,7 +20,7 @@ namespace TelraLia.SuperPass.DEC.UIControl
         /// order matters: field checks run before the customs code lookup, because the later rules
         /// read customsFlagStatus and the manual number that these steps validate.
         /// </summary>
-        protected bool Upload_1_BeforeCheck_Optional()
+        protected override bool Upload_1_BeforeCheck_Optional()
         {
             string ErrorMessage = "";
             // 必填项检查
@@ -201,15 +201,18 @@ namespace TelraLia.SuperPass.DEC.UIControl
                         MessageHandler.Warning(ErrorMessage);
                         return false;
                     }
-                    // When the exg service returns null without an error text, dstImgTypeList is
-                    // whatever ConvertExg2Img returned, and a null here would throw.
-                    if (dstImgTypeList.Length == 0)
+                    if (dstImgTypeList == null || dstImgTypeList.Length == 0)
                     {
                         MessageHandler.Warning("没有取到加工贸易内销征税联系单表体数据!" + ErrorMessage);
                         return false;
                     }
 
-                    if (!CheckListValid(dstImgTypeList, decList1.bindingSourceDecList.List as DecListItemType[], out ErrorMessage))
+                    List<DecListItemType> declist = new List<DecListItemType>();
+                    foreach (DecListItemType myList in decList1.bindingSourceDecList.List)
+                    {
+                        declist.Add(myList);
+                    }
+                    if (!CheckListValid(dstImgTypeList, declist.ToArray(), out ErrorMessage))
                     {
                         MessageHandler.Warning("报关单表体数据不合法!" + ErrorMessage);
                         return false;
@@ -347,7 +350,7 @@ namespace TelraLia.SuperPass.DEC.UIControl
             if (!FillDecSign(message, enumOperationType.申报)) return null;
             return message;
         }
-        protected object Upload_2_GetDeclareEntity_Required()
+        protected override object Upload_2_GetDeclareEntity_Required()
         {
             DecMessage message = this.GetMessage();
             if (!FillDecSign(message, enumOperationType.上载)) return null;
@@ -533,7 +536,7 @@ namespace TelraLia.SuperPass.DEC.UIControl
             }
         }
 
-        protected void Upload_4_AfterSetButtonStat_Optional()
+        protected override void Upload_4_AfterSetButtonStat_Optional()
         {
             // This reuses the declare hook's base behaviour; after an upload, delete and upload
             // stay disabled.
@@ -556,7 +559,7 @@ namespace TelraLia.SuperPass.DEC.UIControl
             SwitchEnable(false);
 
         }
-        protected void Upload_7_AfterSetData_Optional(object data)
+        protected override void Upload_7_AfterSetData_Optional(object data)
         {
             DecUploadResponse retEntity = data as DecUploadResponse;
             // The null test is on data, not the cast. A response of another type would make
@@ -574,7 +577,7 @@ namespace TelraLia.SuperPass.DEC.UIControl
                 ModifyTitle();
             }
         }
-        protected void Upload_8_AfterSuccessMessage_Required()
+        protected override void Upload_8_AfterSuccessMessage_Required()
         {
             this.isPreCheck = true;
             base.MessageHandler.Information("上载成功");
@@ -584,7 +587,7 @@ namespace TelraLia.SuperPass.DEC.UIControl
         /// Every failure first restores isPreCheck to true, so the check bypasses below last for a
         /// single retry only.
         /// </summary>
-        protected void Upload_9_AfterFailMessage_Required(string errorMessage)
+        protected override void Upload_9_AfterFailMessage_Required(string errorMessage)
         {
             this.isPreCheck = true;
 
@@ -735,9 +738,8 @@ namespace TelraLia.SuperPass.DEC.UIControl
             else if (errorMessage.StartsWith("-181002"))
             {
                 // For -181002 the retry happens only if uploadNoCheck allows it for the manual
-                // number, and only the execution check is disabled. This passes
-                // enumOperationType.申报 even on the upload path.
-                if (uploadNoCheck(enumOperationType.申报, decHead1.txtManualNo.Text))
+                // number, and only the execution check is disabled.
+                if (uploadNoCheck(enumOperationType.上载, decHead1.txtManualNo.Text))
                 {
                     this.bizUpload.NeedExcuteCheck = false;
                     this.isCheckBeforeOper = false;

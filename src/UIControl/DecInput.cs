@@ -1,35 +1,343 @@
 using System;
+using System.Collections;
+using System.Collections.Generic;
 using System.ComponentModel;
 using System.Text;
 using System.Windows.Forms;
 using TelraLia.Pub.Forms;
-using TelraLia.SuperPass.AppFramework2.Application;
 using TelraLia.SuperPass.FrameModule.CodeList;
 using TelraLia.SuperPass.Framework;
 using TelraLia.SuperPass.Framework.ApplicationContext;
-using TelraLia.SuperPass.Framework.Message;
-using TelraLia.SuperPass.Framework.Book;
-using TelraLia.SuperPass.Framework.MvpPatterns;
-using TelraLia.SuperPass.Framework.Exceptions;
+using TelraLia.SuperPass.AppFramework2.BusinessInterface;
 using TelraLia.SuperPass.AppFramework2.UIControl;
 using TelraLia.SuperPass.AppFramework2.UIPresent;
 using TelraLia.SuperPass.PubService.ParaServices;
-using TelraLia.SuperPass.PubService.EnumSet;
 using TelraLia.SuperPass.UIModule.Frame;
-using TelraLia.SuperPass.UIModule.CommonFormat;
 using TelraLia.SuperPass.UIModule.ProductControl;
-using TelraLia.SuperPass.DEC.Presenter;
 using TelraLia.SuperPass.DEC.Message;
 using TelraLia.SuperPass.DEC.UIPresent;
 using TelraLia.SuperPass.DEC.Entity;
 using TelraLia.SuperPass.DEC.Common;
 using TelraLia.SuperPass.DEC.Biz;
-using TelraLia.SuperPass.DEC.DecTestMessage;
 
 namespace TelraLia.SuperPass.DEC.UIControl
 {
 	public partial class DecInput : BaseInfoFrame
 	{
+		#region 成员变量
+		private ManualBase manual;
+		private string ieFlag;
+		private enumSystemType systemType;
+		private enumDecType decType;
+		private bool isManualList;
+		private bool isApanageDecl;
+		private string formTitle;
+		private string dataSource;
+		private enumTrnModel trnModel;
+		private string customsFlagStatus = string.Empty;
+		private string customsSystemFlag = string.Empty;
+		private bool masterCustomAccessFlag;
+		private string lastErrorMessage;
+		private bool bindFlag;
+		private bool initFlag;
+		private bool enabled;
+		private string lastCustoms;
+		private string lastPreEntryId;
+		private string lastAgentCode;
+		private string lastOwnerCode;
+		private string lastTradeCode;
+		private string lastTradeMode;
+		private string lastTrafMode;
+		private string lastManualNo;
+		private string lastLicenseNo;
+		private string lastContrItem;
+		private string lastDecTotal;
+		private string lastGQty;
+		private string tgdSeqNo;
+		private string tgdEntryID;
+		private string tgdNote;
+		private string additionInfo;
+		private bool isPDB;
+		private bool dstFlag;
+		private bool isChannelRegister;
+		private DecStateType decState;
+		private ArrayList headReadOnlyList;
+		private ArrayList listReadOnlyList;
+		private bool listClear;
+		private bool listIsInsert;
+		private TrnHeadType trnHead;
+		private TrnListType trnList;
+		private TrnStateType trnState;
+		private List<TrnContainerType> trnContainers;
+		private List<TrnContaGoodsType> trnContaGoods;
+		private DecSave bizSave = new DecSave();
+		private DecDeclare bizDeclare = new DecDeclare();
+		private DecUpload bizUpload = new DecUpload();
+		private bool isCheckBeforeOper = true;
+		private bool isPreCheck = true;
+		private string trafName_BeforeDeclare;
+		private bool limitedGoodsDisplay = true;
+		#endregion
+
+		#region 构造
+		/// <summary>
+		/// 按界面标识（如 spDecInputGeneralImForm）创建报关单录入界面
+		/// </summary>
+		public DecInput(string objectId)
+		{
+			this.ObjectId = objectId;
+			this.ieFlag = objectId.EndsWith("ExForm") || objectId == "spDecTrn2Form" ? "E" : "I";
+			this.systemType = objectId.Contains("Trn") ? enumSystemType.TRN : enumSystemType.Normal;
+			this.decType = objectId.Contains("Zone") ? enumDecType.ZoneDec
+				: (objectId.Contains("Bond") ? enumDecType.BonderRecord : enumDecType.CommonDec);
+			this.isApanageDecl = this.decType == enumDecType.ZoneDec;
+			this.isManualList = this.decType == enumDecType.BonderRecord;
+			DecMessage kind = new DecMessage();
+			kind.TrnHead = new TrnHeadType();
+			kind.TrnHead.TransFlag = objectId == "spDecTrn2Form" ? "AA" : "";
+			this.getObjectIdByParams(this.ieFlag, this.decType, this.systemType, kind, out this.formTitle);
+			InitializeComponent();
+			this.InitControl();
+			this.ClientButtonControl();
+			this.ModifyTitle();
+		}
+		#endregion
+
+		#region 状态与标题
+		/// <summary>
+		/// 报关单状态；赋值后重新设置界面状态
+		/// </summary>
+		public string DecStatus
+		{
+			get { return this.decState == null ? null : this.decState.Status; }
+			set
+			{
+				if (this.decState == null) this.decState = new DecStateType();
+				this.decState.Status = value;
+				this.ChangeStatus();
+			}
+		}
+
+		/// <summary>
+		/// 当前操作："2" 为新建录入（尚无状态），"1" 为修改已有报关单
+		/// </summary>
+		private string currOperType
+		{
+			get { return string.IsNullOrEmpty(this.DecStatus) ? "2" : "1"; }
+		}
+
+		/// <summary>
+		/// 修改标题栏状态
+		/// </summary>
+		private void ModifyTitle()
+		{
+			this.Title = string.IsNullOrEmpty(this.DecStatus) ? this.formTitle : this.formTitle + "（状态：" + this.DecStatus + "）";
+		}
+
+		/// <summary>
+		/// 海关已审结、部分审结、已通过、已放行的报关单不能直接再申报
+		/// </summary>
+		private bool isCanDeclareStatus(string status)
+		{
+			return Array.IndexOf(new string[] { "7", "A", "E", "H", "L", "N" }, status) < 0;
+		}
+
+		/// <summary>
+		/// 卡中的企业信息
+		/// </summary>
+		private string[] Cop_Info
+		{
+			get { return Instance.CardInfo.CopInfoFields; }
+		}
+
+		/// <summary>
+		/// 由集报清单生成的报关单
+		/// </summary>
+		private bool IsQD()
+		{
+			return this.dataSource == "45";
+		}
+
+		/// <summary>
+		/// 申报单位是否报关企业（十位编码第 6 位企业性质为 8）
+		/// </summary>
+		private bool IsAgentCop(string agentCode)
+		{
+			return agentCode != null && agentCode.Length == 10 && agentCode[5] == '8';
+		}
+
+		/// <summary>
+		/// 申报单位与经营单位：非报关企业只能申报本单位（经营单位）的报关单
+		/// </summary>
+		private bool judgeAgentAndTrade(out string msg)
+		{
+			msg = string.Empty;
+			if (IsAgentCop(this.decHead1.txtAgentCode.Text)) return true;
+			if (this.decHead1.txtAgentCode.Text != this.decHead1.txtTradeCode.Text)
+			{
+				msg = "：申报单位不是报关企业，必须与经营单位一致！";
+				return false;
+			}
+			return true;
+		}
+
+		/// <summary>
+		/// 申报、上载前的数据校验
+		/// </summary>
+		private bool CheckBeforeSave(out string msg)
+		{
+			msg = string.Empty;
+			if (this.decList1.bindingSourceDecList.Count == 0)
+			{
+				msg = "报关单没有表体商品，不能申报！";
+				return false;
+			}
+			return this.CheckBillData();
+		}
+
+		/// <summary>
+		/// 预录入号：数字或字母，前 4 位为申报地海关
+		/// </summary>
+		private bool CheckPreEntryId(out string message)
+		{
+			message = string.Empty;
+			string preEntryId = this.decHead1.txtPreEntryId.Text.Trim();
+			if (!CommonTools.CheckStringIsMatch("^[0-9A-Za-z]+$", preEntryId))
+				message = "预录入号只能由数字或字母组成";
+			else if (preEntryId.Length == 18 && preEntryId.Substring(0, 4) != this.MasterCustoms)
+				message = "预录入号前4位应为申报地海关" + this.MasterCustoms;
+			return message == string.Empty;
+		}
+		#endregion
+
+		#region 表体默认值与清空
+		/// <summary>
+		/// 设置表体默认值：币制、原产国、征免方式沿用上一项商品，首项征免方式为照章征税
+		/// </summary>
+		private void SetDecListDefault()
+		{
+			DecListItemType item = this.decList1.bindingSourceDecListTemp.Current as DecListItemType;
+			if (item == null) return;
+			DecListItemType last = this.decList1.bindingSourceDecList.Count > 0
+				? this.decList1.bindingSourceDecList[this.decList1.bindingSourceDecList.Count - 1] as DecListItemType : null;
+			if (string.IsNullOrEmpty(item.TradeCurr) && last != null) item.TradeCurr = last.TradeCurr;
+			if (string.IsNullOrEmpty(item.OriginCountry) && last != null) item.OriginCountry = last.OriginCountry;
+			if (string.IsNullOrEmpty(item.DutyMode)) item.DutyMode = last != null ? last.DutyMode : "1";
+			this.decList1.bindingSourceDecListTemp.ResetCurrentItem();
+		}
+
+		/// <summary>
+		/// 清空五个面板、表体、集装箱、单证、物流数据及本单变量
+		/// </summary>
+		protected override void New_2_ClearUserControl_Optional()
+		{
+			base.New_2_ClearUserControl_Optional();
+			bool oldBindFlag = this.bindFlag;
+			this.bindFlag = true;
+			this.decHead1.bindingSourceDecHead.DataSource = new DecHeadType();
+			this.decHead1.txtCoOwner.Code = this.decHead1.txtD_DATE.Text = string.Empty;
+			this.decHead1.txtCONTA_NUM.Text = this.decHead1.txtDOCU_CODE_COM.Text = this.decHead1.txtVOYAGE_NO.Text = string.Empty;
+			this.decList1.bindingSourceDecList.Clear();
+			this.decList1.ClearList();
+			this.decList1.ContextMenuEnabled = true;
+			this.decContainer1.bindingSourceDecContainer.Clear();
+			this.decContainer1.ClearList();
+			this.decDocu1.bindingSourceDecLicense.Clear();
+			this.decDocu1.ClearList();
+			this.decFree1.bindingSourceDecFree.DataSource = new DecFreeTxtType();
+			this.TrnHead = null;
+			this.TrnList = null;
+			this.TrnState = null;
+			this.TrnContainers = null;
+			this.TrnContaGoods = null;
+			this.decState = null;
+			this.dataSource = this.tgdSeqNo = this.tgdEntryID = this.tgdNote = this.additionInfo = null;
+			this.isPDB = this.dstFlag = this.isChannelRegister = false;
+			this.lastPreEntryId = this.lastAgentCode = this.lastOwnerCode = this.lastTradeCode = string.Empty;
+			this.lastTradeMode = this.lastTrafMode = this.lastManualNo = this.lastLicenseNo = string.Empty;
+			this.lastContrItem = this.lastDecTotal = this.lastGQty = string.Empty;
+			this.decList1.txtGNo.Text = "1";
+			this.ResetHeadReadOnlyTextBox();
+			this.ResetListReadOnlyTextBox();
+			this.manual = ManualBase.GetManualNone(this, this.decHead1, this.decList1);
+			this.bindFlag = oldBindFlag;
+			this.ChangeStatus();
+			this.ModifyTitle();
+			this.SetDecListDefault();
+		}
+		#endregion
+
+		#region 上载
+		/// <summary>
+		/// 上载处理
+		/// </summary>
+		protected override IBizOperate Upload_3_GetBizUpload_Required()
+		{
+			return this.bizUpload;
+		}
+
+		/// <summary>
+		/// 上载时，发生异常之后的处理
+		/// </summary>
+		protected override void Upload_10_AfterExceptionMessage_Required(string errorMessage)
+		{
+			base.MessageHandler.Error(errorMessage);
+		}
+		#endregion
+
+		#region 自由文本
+		/// <summary>
+		/// 自定义字段回车跳到报关员联系方式
+		/// </summary>
+		private void txtCusFie_KeyDown(object sender, KeyEventArgs e)
+		{
+			if (e.KeyCode == Keys.Return || e.KeyCode == Keys.Down)
+			{
+				this.decFree1.txtDecBpNo.Focus();
+				e.Handled = true;
+			}
+		}
+
+		/// <summary>
+		/// 关联报关单号为 18 位海关编号
+		/// </summary>
+		private void txtRelId_Validating(object sender, CancelEventArgs e)
+		{
+			string relId = this.decFree1.txtRelId.Text.Trim();
+			if (relId != string.Empty && relId.Length != 18)
+			{
+				this.decFree1.txtRelId.State = ControlState.Error;
+				this.MessageHandler.Warning("关联报关单号应为18位");
+				e.Cancel = true;
+			}
+		}
+
+		/// <summary>
+		/// 备案号超过申报地海关允许的字节数时清空
+		/// </summary>
+		private void txtBonno_Validating(object sender, CancelEventArgs e)
+		{
+			int maxByteLength = this.decFree1.txtBonno.MaxByteLength;
+			if (maxByteLength > 0 && Encoding.UTF8.GetByteCount(this.decFree1.txtBonno.Text) > maxByteLength)
+			{
+				this.MessageHandler.Warning("备案号超过" + maxByteLength + "个字节，已清空");
+				this.decFree1.txtBonno.Text = string.Empty;
+			}
+		}
+
+		/// <summary>
+		/// 报关员联系方式回车回到表头预录入号
+		/// </summary>
+		private void txtDecBpNo_KeyPress(object sender, KeyPressEventArgs e)
+		{
+			if (e.KeyChar == (char)13)
+			{
+				this.decHead1.txtPreEntryId.Focus();
+				e.Handled = true;
+			}
+		}
+		#endregion
+
 		#region 绑定数据
 		private void ManualHandler(DecMessage message)
 		{
@@ -154,9 +462,7 @@ namespace TelraLia.SuperPass.DEC.UIControl
                 #endregion
             }
 			this.decState = message.DecState;
-			// message.DecState is dereferenced here before the null check on the next line, so
-			// that check does not protect this read.
-			this.DecStatus = message.DecState.Status;
+			this.DecStatus = message.DecState != null ? message.DecState.Status : null;
 			if (message.DecState != null && !string.IsNullOrEmpty(message.DecState.DDATE))
 			{
 				this.decHead1.txtD_DATE.Text = message.DecState.DDATE;

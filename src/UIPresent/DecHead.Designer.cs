@@ -2271,5 +2271,112 @@ namespace TelraLia.SuperPass.DEC.UIPresent
             this.PerformLayout();
 
         }
+
+        /// <summary>
+        /// 必需的设计器变量。
+        /// </summary>
+        private System.ComponentModel.IContainer components = null;
+
+        /// <summary> 
+        /// 清理所有正在使用的资源。
+        /// </summary>
+        /// <param name="disposing">如果应释放托管资源，为 true；否则为 false。</param>
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        private System.Windows.Forms.Label label2;
+        private System.Windows.Forms.Label label1;
+        private System.Windows.Forms.Label label24;
+        private System.Windows.Forms.Label label23;
+        private System.Windows.Forms.Label lblTRADE_COUNTRY;
+        private System.Windows.Forms.Label lblDESTINATION_PORT;
+        private System.Windows.Forms.Label label18;
+        private System.Windows.Forms.Label label17;
+        private System.Windows.Forms.Label label16;
+        private System.Windows.Forms.Label label15;
+        private System.Windows.Forms.Label label20;
+        private System.Windows.Forms.Label label19;
+        private System.Windows.Forms.Label label13;
+        private System.Windows.Forms.Label label12;
+        private System.Windows.Forms.Label lblI_E_DATE;
+        private System.Windows.Forms.Label label9;
+        private System.Windows.Forms.Label label8;
+        private System.Windows.Forms.Label lblOwner;
+        private System.Windows.Forms.Label label6;
+        private System.Windows.Forms.Label label5;
+        private System.Windows.Forms.Label lblI_E_PORT;
+        private System.Windows.Forms.Label label3;
+        private System.Windows.Forms.Label label4;
+        private System.Windows.Forms.Label label10;
+        private System.Windows.Forms.Label label11;
+        private System.Windows.Forms.Label label14;
+        private System.Windows.Forms.Label lblPayWay;
+        private System.Windows.Forms.Label label22;
+        private System.Windows.Forms.Label lblDistrictCode;
+        private System.Windows.Forms.Label label26;
+        private System.Windows.Forms.Label label27;
+        private System.Windows.Forms.Label label28;
+        private System.Windows.Forms.Label label29;
+        private System.Windows.Forms.Label label30;
+        private System.Windows.Forms.Label label31;
+        private System.Windows.Forms.Label label32;
+        public TelraLia.Pub.Forms.SpNumberTextBox txtInRatio;
+        public System.Windows.Forms.BindingSource bindingSourceDecHead;
+        public TelraLia.Pub.Forms.SpCodeTextBox txtCoOwner;
+        public TelraLia.Pub.Forms.SpCodeTextBox txtEntryType;
+        public TelraLia.Pub.Forms.SpTextBox txtDOCU_CODE_COM;
+        public TelraLia.Pub.Forms.SpCodeTextBox txtOtherCurr;
+        public TelraLia.Pub.Forms.SpCodeTextBox txtOtherMark;
+        public TelraLia.Pub.Forms.SpCodeTextBox txtInsurCurr;
+        public TelraLia.Pub.Forms.SpCodeTextBox txtInsurMark;
+        public TelraLia.Pub.Forms.SpCodeTextBox txtFeeCurr;
+        public TelraLia.Pub.Forms.SpCodeTextBox txtFeeMark;
+        public TelraLia.Pub.Forms.SpCodeTextBox txtTransMode;
+        public TelraLia.Pub.Forms.SpTextBox txtApprNo;
+        public TelraLia.Pub.Forms.SpCodeTextBox txtDistrictCode;
+        public TelraLia.Pub.Forms.SpCodeTextBox txtPaymentMark;
+        public TelraLia.Pub.Forms.SpCodeTextBox txtCutMode;
+        public TelraLia.Pub.Forms.SpTextBox txtTrafName;
+        public TelraLia.Pub.Forms.SpTextBox txtContrNo;
+        public TelraLia.Pub.Forms.SpTextBox txtEntryId;
+        public TelraLia.Pub.Forms.SpNumberTextBox txtPackNo;
+        public TelraLia.Pub.Forms.SpNumberTextBox txtNetWt;
+        public TelraLia.Pub.Forms.SpCodeTextBox txtWrapType;
+        public TelraLia.Pub.Forms.SpCodeTextBox txtDestinationPort;
+        public TelraLia.Pub.Forms.SpCodeTextBox txtTradeCountry;
+        public TelraLia.Pub.Forms.SpCodeTextBox txtTradeMode;
+        public TelraLia.Pub.Forms.SpCodeTextBox txtTrafMode;
+        public TelraLia.Pub.Forms.SpNumberTextBox txtGrossWet;
+        public TelraLia.Pub.Forms.SpDateTimeBox txtD_DATE;
+        public TelraLia.Pub.Forms.SpDateTimeBox txtIEDate;
+        public TelraLia.Pub.Forms.SpCodeTextBox txtIEPort;
+        public TelraLia.Pub.Forms.SpTextBox txtNoteS;
+        public TelraLia.Pub.Forms.SpTextBox txtCONTA_NUM;
+        public TelraLia.Pub.Forms.SpTextBox txtBillNo;
+        public TelraLia.Pub.Forms.SpTextBox txtVOYAGE_NO;
+        public TelraLia.Pub.Forms.SpTextBox txtOwnerName;
+        public TelraLia.Pub.Forms.SpTextBox txtTradeName;
+        public TelraLia.Pub.Forms.SpTextBox txtAgentName;
+        public TelraLia.Pub.Forms.SpTextBox txtSeqNo;
+        public TelraLia.Pub.Forms.SpScaleTextBox txtFeeRate;
+        public TelraLia.Pub.Forms.SpScaleTextBox txtInsureRate;
+        public TelraLia.Pub.Forms.SpScaleTextBox txtOtherRate;
+        public TelraLia.Pub.Forms.SpRegexTextBox txtTradeCode;
+        public TelraLia.Pub.Forms.SpRegexTextBox txtOwnerCode;
+        public TelraLia.Pub.Forms.SpRegexTextBox txtAgentCode;
+        public TelraLia.Pub.Forms.SpTextBox txtLicenseNo;
+        public TelraLia.Pub.Forms.SpRegexTextBox txtManualNo;
+        private System.Windows.Forms.ContextMenuStrip contextMenuPDB;
+        public System.Windows.Forms.ToolStripMenuItem menuItemBinding;
+        public System.Windows.Forms.ToolStripMenuItem menuItemUnbinding;
+        public TelraLia.Pub.Forms.SpRegexTextBox txtPreEntryId;
+        public TelraLia.Pub.Forms.SpCodeTextBox txtPayWay;
+        private string ieflag;
     }
 }

@@ -5,9 +5,7 @@ using TelraLia.Pub.Forms;
 using TelraLia.SuperPass.DEC.Common;
 using TelraLia.SuperPass.UIModule.Frame;
 using TelraLia.SuperPass.DEC.Biz;
-using TelraLia.SuperPass.DEC.PubService.EntityClass;
 using TelraLia.SuperPass.Framework.ApplicationContext;
-using TelraLia.SuperPass.DEC.UIPresent.UIUtility;
 
 namespace TelraLia.SuperPass.DEC.UIPresent
 {

@@ -41,7 +41,7 @@ namespace TelraLia.SuperPass.DEC.UIPresent
             this.goodsAmountDataGridViewTextBoxColumn = new DataGridViewTextBoxColumn();
             this.bindingSourceGoods = new BindingSource(this.components);
             ((ISupportInitialize)this.spDataGridView1).BeginInit();
-            this.bindingSourceGoods.BeginInit();
+            ((ISupportInitialize)this.bindingSourceGoods).BeginInit();
             base.SuspendLayout();
             this.label6.AutoSize = true;
             this.label6.Location = new Point(3, 4);
@@ -100,7 +100,7 @@ namespace TelraLia.SuperPass.DEC.UIPresent
             base.Name = "DecTrnGoods";
             base.Size = new Size(420, 0xcf);
             ((ISupportInitialize)this.spDataGridView1).EndInit();
-            this.bindingSourceGoods.EndInit();
+            ((ISupportInitialize)this.bindingSourceGoods).EndInit();
             base.ResumeLayout(false);
             base.PerformLayout();
         }

@@ -1,13 +1,9 @@
 using System.Collections.Generic;
 using TelraLia.Pub.Forms;
 using TelraLia.SuperPass.Framework;
-using TelraLia.Pub.Forms.Tools;
 using TelraLia.SuperPass.AppFramework2.UIPresent;
 using System.Windows.Forms;
-using TelraLia.Pub.Forms.Tools.Autocomplete;
-using TelraLia.Pub.Forms.Tools.CodeListLookupView;
 using TelraLia.SuperPass.DEC.Biz;
-using TelraLia.Pub.Forms.Tools.Constants;
 
 
 namespace TelraLia.SuperPass.DEC.UIPresent

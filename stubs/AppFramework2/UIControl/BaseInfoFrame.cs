@@ -101,6 +101,7 @@ namespace TelraLia.SuperPass.AppFramework2.UIControl
             //
             this.CodeTextBoxCustoms.Name = "CodeTextBoxCustoms";
             this.CodeTextBoxCustoms.CodeListName = "Customs";
+            this.CodeTextBoxCustoms.Caption = "申报地海关";
             this.CodeTextBoxCustoms.Location = new Point(84, 4);
             this.CodeTextBoxCustoms.Size = new Size(160, 21);
             this.CodeTextBoxCustoms.TabIndex = 0;
@@ -125,6 +126,8 @@ namespace TelraLia.SuperPass.AppFramework2.UIControl
             //
             this.statusStripMain.Name = "statusStripMain";
             this.statusStripMain.Dock = DockStyle.Bottom;
+            this.statusStripMain.AutoSize = false;
+            this.statusStripMain.Height = 22;
             this.statusStripMain.Items.Add(this.statusLabel);
             this.statusLabel.Name = "statusLabel";
             //

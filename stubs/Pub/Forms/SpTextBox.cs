@@ -94,13 +94,15 @@ namespace TelraLia.Pub.Forms
 
         protected override void OnValidating(CancelEventArgs e)
         {
-            if (!this.ReadOnly && this.Enabled)
+            bool check = !this.ReadOnly && this.Enabled;
+            if (check)
             {
                 this.ErrorMessage = this.CheckInput();
                 this.State = this.ErrorMessage == null ? ControlState.Normal : ControlState.Error;
-                if (this.ErrorMessage != null && !this.AllowChangeFocusOnError) e.Cancel = true;
             }
             base.OnValidating(e);
+            // 在处理程序（含数据绑定）之后设置，出错时不许离开
+            if (check && this.State == ControlState.Error && !this.AllowChangeFocusOnError) e.Cancel = true;
         }
 
         protected override void OnKeyPress(KeyPressEventArgs e)

@@ -1,0 +1,27 @@
+// Stand-in for the maker's control library (TelraLia.Pub.Forms): the text box checked against a regular expression on validation.
+using System.ComponentModel;
+using System.Text.RegularExpressions;
+
+namespace TelraLia.Pub.Forms
+{
+    /// <summary>正则录入框：校验时内容须匹配 Pattern，否则为 Error，错误信息为 PatternDesc</summary>
+    public class SpRegexTextBox : SpTextBox
+    {
+        public SpRegexTextBox(IContainer container) : base(container)
+        {
+        }
+
+        /// <summary>正则表达式</summary>
+        public string Pattern { get; set; }
+        /// <summary>不匹配时的提示</summary>
+        public string PatternDesc { get; set; }
+
+        protected override string CheckInput()
+        {
+            string error = base.CheckInput();
+            if (error == null && !string.IsNullOrEmpty(this.Pattern) && !Regex.IsMatch(this.Text, this.Pattern))
+                error = string.IsNullOrEmpty(this.PatternDesc) ? this.Caption + "格式不正确" : this.PatternDesc;
+            return error;
+        }
+    }
+}
