@@ -65,7 +65,8 @@ namespace TelraLia.SuperPass.DEC
         /// </summary>
         public static DecInput CreateDecInput(string kind, ILoadControlHandler host, TelraLia.SuperPass.AppFramework2.UIPresent.StatusBarInfoHandler status)
         {
-            DecInput input = new DecInput(kind);
+            // 转关类报关单带转关表头、商品和集装箱商品
+            DecInput input = kind.Contains("Trn") ? new DecTrnInput(kind) : new DecInput(kind);
             input.LoadControlHandler = host;
             if (status != null) input.StatusHandler = status;
             input.Dock = DockStyle.Fill;

@@ -149,8 +149,8 @@ namespace TelraLia.SuperPass.DEC.UIControl
                 {
                     pre = string.Empty;
                 }
-                // For exports at codes starting with "51" the unit price is disabled and taken off
-                // the list read-only set. Everywhere else it is cleared, enabled and put back in
+                // For exports at codes starting with "51" the unit price is opened and taken off
+                // the list read-only set. Everywhere else it is cleared, locked and put back in
                 // that set.
                 if (pre == "51" && this.ieFlag == "E")
                 {

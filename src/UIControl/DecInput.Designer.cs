@@ -94,7 +94,7 @@ namespace TelraLia.SuperPass.DEC.UIControl
 
         #endregion
 
-        private System.Windows.Forms.Panel panelMain;
+        protected System.Windows.Forms.Panel panelMain;
         public TelraLia.SuperPass.DEC.UIPresent.DecHead decHead1;
         public TelraLia.SuperPass.DEC.UIPresent.DecList decList1;
         public TelraLia.SuperPass.DEC.UIPresent.DecContainer decContainer1;

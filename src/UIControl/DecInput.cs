@@ -214,7 +214,7 @@ namespace TelraLia.SuperPass.DEC.UIControl
 		/// <summary>
 		/// 设置表体默认值：币制、原产国、征免方式沿用上一项商品，首项征免方式为照章征税
 		/// </summary>
-		private void SetDecListDefault()
+		protected virtual void SetDecListDefault()
 		{
 			DecListItemType item = this.decList1.bindingSourceDecListTemp.Current as DecListItemType;
 			if (item == null) return;
@@ -1018,6 +1018,9 @@ namespace TelraLia.SuperPass.DEC.UIControl
                   detailItem.GModel = "";
                 }
                 // ResetBindings refreshes the grid so that it shows the cleared GModel values.
+                // Under Mono the reset raises PositionChanged, which comes back here: the box is
+                // marked standard first so that the clearing runs once.
+                this.decList1.txtGModel.IsStandardDeclare = true;
                 this.decList1.bindingSourceDecList.ResetBindings(false);
                 this.MessageHandler.Information("申报地海关被修改，表体规格型号将被清空！请及时录入规格型号。");
                 this.decList1.txtGModel.Clear();
