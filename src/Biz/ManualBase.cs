@@ -60,7 +60,8 @@ namespace TelraLia.SuperPass.DEC.Biz
         public IEnumerable GetHeadReadOnlyFields()
         {
             if (this.record == null) return new TextBox[0];
-            return new TextBox[] { this.head.txtTradeCode, this.head.txtTradeName, this.head.txtTradeMode, this.head.txtCutMode, this.head.txtContrNo };
+            // 贸易方式、征免性质随业务而变（如进料料件内销），只作默认值；合同协议号框留给比例系数的自动抓取
+            return new TextBox[] { this.head.txtTradeCode, this.head.txtTradeName };
         }
 
         /// <summary>
@@ -116,8 +117,9 @@ namespace TelraLia.SuperPass.DEC.Biz
             decHead.OwnerName = this.record.OwnerName;
             decHead.TradeMode = this.record.TradeMode;
             decHead.CutMode = this.record.CutMode;
-            decHead.ContrNo = this.record.ContrNo;
-            this.head.bindingSourceDecHead.ResetCurrentItem();
+            // 备案号框正在校验，尚未写回：一并写入，再刷新全部绑定（Mono 下 ResetCurrentItem 不刷新文本框）
+            decHead.ManualNo = this.manualNo;
+            this.head.bindingSourceDecHead.ResetBindings(false);
             foreach (TextBox box in this.GetHeadReadOnlyFields())
             {
                 CommonTools.SetTextBoxEnable(this.head, box, true);
@@ -156,7 +158,7 @@ namespace TelraLia.SuperPass.DEC.Biz
             line.FirstUnit = item.FirstUnit;
             line.SecondUnit = item.SecondUnit;
             line.DutyMode = item.DutyMode;
-            this.list.bindingSourceDecListTemp.ResetCurrentItem();
+            this.list.bindingSourceDecListTemp.ResetBindings(false);
             return true;
         }
     }

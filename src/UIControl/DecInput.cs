@@ -98,6 +98,7 @@ namespace TelraLia.SuperPass.DEC.UIControl
 			this.getObjectIdByParams(this.ieFlag, this.decType, this.systemType, kind, out this.formTitle);
 			InitializeComponent();
 			this.InitControl();
+			((DecListItemType)this.decList1.bindingSourceDecListTemp.Current).GNo = "1";
 			this.ClientButtonControl();
 			this.ModifyTitle();
 		}
@@ -261,6 +262,9 @@ namespace TelraLia.SuperPass.DEC.UIControl
 			this.ResetListReadOnlyTextBox();
 			this.manual = ManualBase.GetManualNone(this, this.decHead1, this.decList1);
 			this.bindFlag = oldBindFlag;
+			// 新单没有状态，ChangeStatus 不改编辑状态：申报或上载锁住的界面在此重新开放
+			this.SwitchEnable(true);
+			this.enabled = true;
 			this.ChangeStatus();
 			this.ModifyTitle();
 			this.SetDecListDefault();
@@ -322,6 +326,7 @@ namespace TelraLia.SuperPass.DEC.UIControl
 			{
 				this.MessageHandler.Warning("备案号超过" + maxByteLength + "个字节，已清空");
 				this.decFree1.txtBonno.Text = string.Empty;
+				this.decFree1.txtBonno.State = ControlState.Normal;
 			}
 		}
 

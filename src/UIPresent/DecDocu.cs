@@ -1,3 +1,5 @@
+using System.ComponentModel;
+using System.Windows.Forms;
 using TelraLia.SuperPass.AppFramework2.UIPresent;
 using TelraLia.SuperPass.DEC.Message;
 
@@ -13,6 +15,7 @@ namespace TelraLia.SuperPass.DEC.UIPresent
             InitializeComponent();
 
             this.TestBoxEorR = EnableOrReadonly.Enable;
+            this.bindingSourceDecLicenseTemp.ListChanged += new ListChangedEventHandler(bindingSourceDecLicenseTemp_ListChanged);
         }
 
         /// <summary>
@@ -22,6 +25,17 @@ namespace TelraLia.SuperPass.DEC.UIPresent
         {
             this.bindingSourceDecLicenseTemp.Clear();
             this.bindingSourceDecLicenseTemp.Add(new DecLicenseType());
+        }
+
+        /// <summary>
+        /// 录入项被整体改写（ResetCurrentItem）后重读各录入框：Mono 的 BindingSource 对此不刷新绑定的框
+        /// </summary>
+        private void bindingSourceDecLicenseTemp_ListChanged(object sender, ListChangedEventArgs e)
+        {
+            if (e.ListChangedType != ListChangedType.ItemChanged) return;
+            foreach (Control c in this.Controls)
+                foreach (Binding b in c.DataBindings)
+                    if (b.DataSource == this.bindingSourceDecLicenseTemp) b.ReadValue();
         }
     }
 }

@@ -25,6 +25,7 @@ namespace TelraLia.SuperPass.DEC.UIPresent
             this.TestBoxEorR = EnableOrReadonly.Enable;
             this.contextMenuStripClassify.Opening += new CancelEventHandler(contextMenuStripClassify_Opening);
             this.ToolStripMenuItemClassify.Click += new EventHandler(ToolStripMenuItemClassify_Click);
+            this.bindingSourceDecListTemp.ListChanged += new ListChangedEventHandler(bindingSourceDecListTemp_ListChanged);
         }
 
         #region 属性
@@ -122,6 +123,17 @@ namespace TelraLia.SuperPass.DEC.UIPresent
         {
             classifyEnabled = enable;
             this.ToolStripMenuItemClassify.Enabled = enable;
+        }
+
+        /// <summary>
+        /// 录入项被整体改写（ResetCurrentItem）后重读各录入框：Mono 的 BindingSource 对此不刷新绑定的框
+        /// </summary>
+        private void bindingSourceDecListTemp_ListChanged(object sender, ListChangedEventArgs e)
+        {
+            if (e.ListChangedType != ListChangedType.ItemChanged) return;
+            foreach (Control c in this.Controls)
+                foreach (Binding b in c.DataBindings)
+                    if (b.DataSource == this.bindingSourceDecListTemp) b.ReadValue();
         }
 
         private void contextMenuStripClassify_Opening(object sender, CancelEventArgs e)

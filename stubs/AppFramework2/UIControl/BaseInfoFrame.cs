@@ -273,6 +273,23 @@ namespace TelraLia.SuperPass.AppFramework2.UIControl
             this.statusLabel.Text = info;
         }
 
+        /// <summary>
+        /// 结束编辑：取数据之前把各输入框的文字写回其绑定的数据，
+        /// 包括由程序写入、未经离开校验的文字（如暂存后写回的统一编号）
+        /// </summary>
+        private void EndEdit(Control parent)
+        {
+            foreach (Control control in parent.Controls)
+            {
+                foreach (Binding binding in control.DataBindings)
+                {
+                    if (binding.IsBinding && binding.PropertyName == "Text" && binding.DataSourceUpdateMode != DataSourceUpdateMode.Never)
+                        binding.WriteValue();
+                }
+                this.EndEdit(control);
+            }
+        }
+
         private void NotOffered(string operation)
         {
             this.MessageHandler.Information("本界面不提供" + operation + "功能");
@@ -295,6 +312,7 @@ namespace TelraLia.SuperPass.AppFramework2.UIControl
         {
             try
             {
+                this.EndEdit(this);
                 object entity = this.Save_2_GetSaveEntity_Required();
                 if (entity == null) return;
                 IBizCheck check = this.Save_3_GetBizCheck_Optional();
@@ -349,6 +367,7 @@ namespace TelraLia.SuperPass.AppFramework2.UIControl
             try
             {
                 if (!this.Declare_1_BeforeCheck_Optional()) return;
+                this.EndEdit(this);
                 object entity = this.Declare_2_GetDeclareEntity_Required();
                 if (entity == null) return;
                 IBizCheck check = this.Declare_3_GetBizCheck_Optional();
@@ -404,6 +423,7 @@ namespace TelraLia.SuperPass.AppFramework2.UIControl
             try
             {
                 if (!this.Upload_1_BeforeCheck_Optional()) return;
+                this.EndEdit(this);
                 object entity = this.Upload_2_GetDeclareEntity_Required();
                 if (entity == null) return;
                 IBizCheck check = this.Upload_3_GetBizCheck_Optional();

@@ -150,6 +150,15 @@ namespace TelraLia.Pub.Forms
             this.ApplyStyle();
         }
 
+        /// <summary>
+        /// A box given a context menu shows that menu, not the built-in edit menu.
+        /// </summary>
+        protected override void OnContextMenuStripChanged(System.EventArgs e)
+        {
+            base.OnContextMenuStripChanged(e);
+            if (this.ContextMenuStrip != null) this.ContextMenu = null;
+        }
+
         protected override void OnReadOnlyChanged(System.EventArgs e)
         {
             base.OnReadOnlyChanged(e);
