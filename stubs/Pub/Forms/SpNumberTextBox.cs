@@ -14,6 +14,20 @@ namespace TelraLia.Pub.Forms
 
         public SpNumberTextBox(IContainer container) : base(container)
         {
+            this.DataBindings.CollectionChanged += new CollectionChangeEventHandler(this.DataBindings_CollectionChanged);
+        }
+
+        /// <summary>
+        /// An empty box writes an empty text, not DBNull, into a bound text field.
+        /// </summary>
+        private void DataBindings_CollectionChanged(object sender, CollectionChangeEventArgs e)
+        {
+            Binding binding = e.Element as Binding;
+            if (e.Action == CollectionChangeAction.Add && binding != null && binding.PropertyName == "Value")
+                binding.Parse += delegate(object o, ConvertEventArgs args)
+                {
+                    if ((args.Value == null || args.Value is DBNull) && args.DesiredType == typeof(string)) args.Value = string.Empty;
+                };
         }
 
         /// <summary>整数位数，0 为不限</summary>
