@@ -63,12 +63,11 @@ namespace TelraLia.SuperPass.DEC
         /// <summary>
         /// 创建一类报关单的录入界面，并接上宿主的界面加载与状态栏
         /// </summary>
-        public static DecInput CreateDecInput(string kind, ILoadControlHandler host, TelraLia.SuperPass.AppFramework2.UIPresent.StatusBarInfoHandler status)
+        public static DecInput CreateDecInput(string kind, ILoadControlHandler host)
         {
             // 转关类报关单带转关表头、商品和集装箱商品
             DecInput input = kind.Contains("Trn") ? new DecTrnInput(kind) : new DecInput(kind);
             input.LoadControlHandler = host;
-            if (status != null) input.StatusHandler = status;
             input.Dock = DockStyle.Fill;
             return input;
         }
@@ -79,15 +78,10 @@ namespace TelraLia.SuperPass.DEC
     /// </summary>
     public class MainWindow : Form, ILoadControlHandler
     {
-        private readonly ToolStripStatusLabel statusLabel = new ToolStripStatusLabel();
-
         public MainWindow(string kind)
         {
-            StatusStrip statusStrip = new StatusStrip();
-            statusStrip.Items.Add(this.statusLabel);
-            this.Input = Program.CreateDecInput(kind, this, info => this.statusLabel.Text = info);
+            this.Input = Program.CreateDecInput(kind, this);
             this.Controls.Add(this.Input);
-            this.Controls.Add(statusStrip);
             this.Text = this.Input.Title;
             this.ClientSize = new Size(1030, 860);
         }
@@ -95,8 +89,8 @@ namespace TelraLia.SuperPass.DEC
         /// <summary>窗口中的录入界面</summary>
         public DecInput Input { get; private set; }
 
-        /// <summary>状态栏文字</summary>
-        public string StatusText { get { return this.statusLabel.Text; } }
+        /// <summary>最近一次打开界面请求在状态栏显示的文字</summary>
+        public string StatusText { get; private set; }
 
         public void LoadControl(LoadControlArgs args)
         {
@@ -106,7 +100,8 @@ namespace TelraLia.SuperPass.DEC
                 return;
             }
             string[] parameters = Array.ConvertAll(args.Parameter ?? new object[0], p => Convert.ToString(p));
-            this.statusLabel.Text = "请求打开界面 " + args.ObjectId + "，参数：" + string.Join(",", parameters);
+            this.StatusText = "请求打开界面 " + args.ObjectId + "，参数：" + string.Join(",", parameters);
+            this.Input.StatusHandler(this.StatusText);
         }
     }
 }
