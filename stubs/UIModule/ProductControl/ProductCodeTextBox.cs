@@ -10,52 +10,20 @@ namespace TelraLia.SuperPass.UIModule.ProductControl
     /// 商品编码框：用户输入编码后回车或离开时查商品表，查到则补全编码并发出 GotResult；
     /// 查不到时标为警告（规范申报时为错误）。
     /// </summary>
-    public class ProductCodeTextBox : SpTextBox
+    public class ProductCodeTextBox : ProductLookupTextBox
     {
         public delegate void EventHandler_Product_GotResult(object sender, EventArgs_Product_GotResult e);
 
         /// <summary>查到商品</summary>
         public event EventHandler_Product_GotResult GotResult;
 
-        private bool typed;
-
         public ProductCodeTextBox(IContainer container) : base(container)
         {
         }
 
-        /// <summary>规范申报：编码须与商品表全码相同，规格型号取要素模板</summary>
-        public bool IsStandardized { get; set; }
-
-        protected override void OnEnter(EventArgs e)
-        {
-            this.typed = false;
-            base.OnEnter(e);
-        }
-
-        protected override void OnTextChanged(EventArgs e)
-        {
-            if (this.Focused) this.typed = true;
-            base.OnTextChanged(e);
-        }
-
-        protected override void OnKeyPress(KeyPressEventArgs e)
-        {
-            if (e.KeyChar == '\r') this.Search();
-            base.OnKeyPress(e);
-        }
-
-        protected override void OnValidating(CancelEventArgs e)
-        {
-            base.OnValidating(e);
-            this.Search();
-        }
-
         /// <summary>查找用户输入的编码（只在输入改动后查一次）</summary>
-        private void Search()
+        protected override void Lookup(string code)
         {
-            string code = this.Text.Trim();
-            if (!this.typed || this.ReadOnly || code == "") return;
-            this.typed = false;
             ProductRecord found = ProductTable.FindByCode(code, this.IsStandardized);
             if (found == null)
             {
@@ -64,7 +32,6 @@ namespace TelraLia.SuperPass.UIModule.ProductControl
             }
             this.State = ControlState.Normal;
             this.Text = found.Param.code;
-            this.typed = false;
             if (this.GotResult != null) this.GotResult(this, found.ToEventArgs(this.IsStandardized));
         }
     }
