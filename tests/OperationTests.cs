@@ -41,7 +41,8 @@ namespace TelraLia.SuperPass.DEC.Tests
                     if (f.GetType().Name == "MessageBoxForm" && f.Visible && answered.Add(f))
                     {
                         s.Messages.Add("Box:" + f.Text + ":" + Screen.Get<string>(f, "msgbox_text"));
-                        f.DialogResult = answer;
+                        // a question asked over and over is answered No, so an endless retry ends
+                        f.DialogResult = answered.Count > 5 ? DialogResult.No : answer;
                     }
             };
             timer.Start();
@@ -178,11 +179,11 @@ namespace TelraLia.SuperPass.DEC.Tests
         [Fact]
         public void MissingDocumentAsksAndRetriesWithoutTheDocumentCheck()
         {
-            // 0402210000 needs documents A and B (products.txt), the form has none
-            using (Screen s = Filled(codeTS: "0402210000"))
+            // coffee needs A (import) and B (export) in products.txt: an import lacks only A
+            using (Screen s = Filled(codeTS: "0901110000"))
             {
                 AnswerBoxes(s, DialogResult.No, () => s.Input.toolStripButtonDeclare.PerformClick());
-                Assert.Equal(new[] { "Box:" + s.Input.Title + ":第1项商品缺少A,B证是否通过？" }, s.Messages);
+                Assert.Equal(new[] { "Box:" + s.Input.Title + ":第1项商品缺少A证是否通过？" }, s.Messages);
                 Assert.Empty(DecStore.All());
                 Assert.Equal("COSCO", s.Input.decHead1.txtTrafName.Text);
 
@@ -191,11 +192,34 @@ namespace TelraLia.SuperPass.DEC.Tests
                 Assert.Equal("Information:申报成功", s.Messages.Last());
                 Assert.Equal("1", Stored(s).DecState.Status);
             }
-            using (Screen s = Filled(codeTS: "0402210000"))
+            using (Screen s = Filled(codeTS: "0901110000"))
+            {
+                s.Input.decDocu1.bindingSourceDecLicense.Add(new DecLicenseType { DocuCode = "A", CertCode = "A5300000001" });
+                s.Input.toolStripButtonDeclare.PerformClick();
+                Assert.Equal(new[] { "Information:申报成功" }, s.Messages);
+            }
+            using (Screen s = Filled("spDecInputGeneralExForm", "0901110000"))
             {
                 string title = s.Input.Title;
                 AnswerBoxes(s, DialogResult.Yes, () => s.Input.toolStripButtonUpload.PerformClick());
-                Assert.Equal(new[] { "Box:" + title + ":第1项商品缺少A,B证是否通过？", "Information:上载成功" }, s.Messages);
+                Assert.Equal(new[] { "Box:" + title + ":第1项商品缺少B证是否通过？", "Information:上载成功" }, s.Messages);
+            }
+        }
+
+        [Fact]
+        public void EachConfirmedCheckStaysOffForTheRestOfTheOperation()
+        {
+            using (Screen s = Filled(codeTS: "0901110000"))
+            {
+                string error;
+                DecStore.Store(new DecMessage { DecHead = new DecHeadType { EntryId = "530120261000000001", CopCode = "999999999" } }, "1", false, false, out error);
+                s.Type(s.Input.decHead1.txtPreEntryId, "530120261000000001");
+                AnswerBoxes(s, DialogResult.Yes, () => s.Input.toolStripButtonDeclare.PerformClick());
+                Assert.Equal(3, s.Messages.Count);
+                Assert.StartsWith("Box:警告:<ENTRY_ID>530120261000000001</ENTRY_ID>", s.Messages[0]);
+                Assert.EndsWith(":第1项商品缺少A证是否通过？", s.Messages[1]);
+                Assert.Equal("Information:申报成功", s.Messages[2]);
+                Assert.True(Screen.Get<TelraLia.SuperPass.DEC.Biz.DecDeclare>(s.Input, "bizDeclare").NeedWebInvoke);
             }
         }
 

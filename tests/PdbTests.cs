@@ -78,6 +78,28 @@ namespace TelraLia.SuperPass.DEC.Tests
         }
 
         [Fact]
+        public void NewAfterABindingOffersBindingAgainAndOpensTheGoodsCode()
+        {
+            using (Screen s = new Screen())
+            {
+                s.Type(s.Input.CodeTextBoxCustoms, "5300");
+                this.Answer(s.Input.decHead1.menuItemBinding, ChooseFirst);
+                s.Input.toolStripButtonNew.PerformClick();
+
+                Assert.True(s.Input.decHead1.menuItemBinding.Enabled);
+                Assert.False(s.Input.decHead1.menuItemUnbinding.Enabled);
+                Assert.False(s.Input.decHead1.txtManualNo.ReadOnly);
+                Assert.True(s.Input.decList1.ToolStripMenuItemInsert.Enabled);
+                Assert.False(Screen.Locked(s.Input.decList1.txtCodeTS));
+                s.Type(s.Input.decList1.txtCodeTS, "0901110000");
+                Assert.Equal("035", s.Input.decList1.txtGUnit.Code);
+
+                this.Answer(s.Input.decHead1.menuItemBinding, ChooseFirst);
+                Assert.Equal(2, s.Input.decList1.bindingSourceDecList.Count);
+            }
+        }
+
+        [Fact]
         public void BadManualNoIsRefusedAndAFailedUnbindKeepsTheLock()
         {
             using (Screen s = new Screen("spDecInputGeneralExForm"))

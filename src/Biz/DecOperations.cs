@@ -36,39 +36,32 @@ namespace TelraLia.SuperPass.DEC.Biz
         /// </summary>
         public ResultTip Operate(object entity)
         {
-            try
+            DecMessage message = entity as DecMessage;
+            if (message == null || message.DecHead == null)
             {
-                DecMessage message = entity as DecMessage;
-                if (message == null || message.DecHead == null)
-                {
-                    return new ResultTip(OperateResult.Failed, null, "-1$报关单报文为空");
-                }
-                string error;
-                DecMessage stored = DecStore.Store(message, this.Status, this.NeedWebInvoke,
-                    this.ChecksDocuments && this.NeedCertCheck, out error);
-                if (stored == null)
-                {
-                    return new ResultTip(OperateResult.Failed, null, error);
-                }
+                return new ResultTip(OperateResult.Failed, null, "-1$报关单报文为空");
+            }
+            string error;
+            DecMessage stored = DecStore.Store(message, this.Status, this.NeedWebInvoke,
+                this.ChecksDocuments && this.NeedCertCheck, out error);
+            if (stored == null)
+            {
+                // 失败后确认重试时关掉的检查在本次操作的各次重试中保持关闭
+                return new ResultTip(OperateResult.Failed, null, error);
+            }
+            this.NeedWebInvoke = this.NeedCertCheck = this.NeedExcuteCheck = true;
 
-                DecResponseType content = new DecResponseType();
-                content.Dec = new DecResponseDec();
-                content.Dec.SeqNo = stored.DecHead.SeqNo;
-                content.Dec.Status = stored.DecState.Status;
-                if (stored.TrnHead != null)
-                {
-                    content.Trn = new DecResponseTrn();
-                    content.Trn.PreId = stored.TrnHead.TrnPreId;
-                    content.Trn.Status = stored.TrnState.TrnStatus;
-                }
-                return new ResultTip(OperateResult.Succeed, this.CreateResponse(content), null);
-            }
-            finally
+            DecResponseType content = new DecResponseType();
+            content.Dec = new DecResponseDec();
+            content.Dec.SeqNo = stored.DecHead.SeqNo;
+            content.Dec.Status = stored.DecState.Status;
+            if (stored.TrnHead != null)
             {
-                this.NeedWebInvoke = true;
-                this.NeedCertCheck = true;
-                this.NeedExcuteCheck = true;
+                content.Trn = new DecResponseTrn();
+                content.Trn.PreId = stored.TrnHead.TrnPreId;
+                content.Trn.Status = stored.TrnState.TrnStatus;
             }
+            return new ResultTip(OperateResult.Succeed, this.CreateResponse(content), null);
         }
     }
 

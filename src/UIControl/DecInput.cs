@@ -266,6 +266,7 @@ namespace TelraLia.SuperPass.DEC.UIControl
 			this.SwitchEnable(true);
 			this.enabled = true;
 			this.ChangeStatus();
+			this.SwitchTGDList(false);
 			this.ModifyTitle();
 			this.SetDecListDefault();
 		}

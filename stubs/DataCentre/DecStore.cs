@@ -116,7 +116,7 @@ namespace TelraLia.SuperPass.PubService.DataCentre
         }
 
         /// <summary>
-        /// 缺少证件：商品表（products.txt 第 7 栏，每个字符一种单证代码）要求的单证不在随附单证中
+        /// 缺少证件：商品表（products.txt 第 7 栏，每个字符一种单证代码）要求的单证不在随附单证中；A、B 证只按进出口方向要求
         /// </summary>
         private static string CheckDocuments(DecMessage message)
         {
@@ -134,6 +134,8 @@ namespace TelraLia.SuperPass.PubService.DataCentre
                 List<string> lacks = new List<string>();
                 foreach (char code in codes)
                 {
+                    // A 证为进口所需，B 证为出口所需
+                    if (code == 'A' && message.DecHead.IEFlag != "I" || code == 'B' && message.DecHead.IEFlag != "E") continue;
                     if (!HasDocument(message, code.ToString())) lacks.Add(code.ToString());
                 }
                 if (lacks.Count > 0) missing.Add("第" + item.GNo + "项商品缺少" + string.Join(",", lacks) + "证");
