@@ -132,6 +132,26 @@ namespace TelraLia.SuperPass.DEC.Tests
             }
         }
 
+        [Fact]
+        public void CertificateNumberIsCheckedAsItIsTyped()
+        {
+            using (Screen s = new Screen())
+            {
+                DecDocu d = s.Input.decDocu1;
+                s.Type(s.Input.CodeTextBoxCustoms, "0100");
+                s.Type(d.txtDocuCode, "7");
+                // typed and Enter pressed inside the box, without leaving it
+                d.txtCertCode.Focus();
+                d.txtCertCode.Text = "AB#1";
+                Screen.Press(d.txtCertCode, '\r');
+                Assert.Equal(new[] { "Error:单证编号只能是字母、数字、/或-" }, s.Messages);
+                Assert.Equal(0, d.bindingSourceDecLicense.Count);
+                d.txtCertCode.Text = "Y1";
+                Screen.Press(d.txtCertCode, '\r');
+                Assert.Equal("Y1", ((DecLicenseType)Assert.Single(d.bindingSourceDecLicense.List)).CertCode);
+            }
+        }
+
         private static void AddContainer(Screen s, string id, string type, string weight)
         {
             DecContainer c = s.Input.decContainer1;

@@ -248,6 +248,23 @@ namespace TelraLia.SuperPass.DEC.Tests
         }
 
         [Fact]
+        public void UploadAsksThePreCheckAsDeclareDoes()
+        {
+            using (Screen s = Filled("spDecInputGeneralExForm", total: "25"))
+            {
+                AnswerBoxes(s, DialogResult.No, () => s.Input.toolStripButtonUpload.PerformClick());
+                Assert.Equal(new[] { "Box:温馨提示:第1项商品申报总价25与成交数量×申报单价20.00不一致。是否通过？" }, s.Messages);
+                Assert.Empty(DecStore.All());
+
+                s.Messages.Clear();
+                AnswerBoxes(s, DialogResult.Yes, () => s.Input.toolStripButtonUpload.PerformClick());
+                Assert.Equal(2, s.Messages.Count);
+                Assert.Equal("Information:上载成功", s.Messages[1]);
+                Assert.Equal("C", Stored(s).DecSign.OperType);
+            }
+        }
+
+        [Fact]
         public void ADeclarationPassedByCustomsIsSentAgainOnlyAfterConfirmation()
         {
             const string question = "Confirm:当前报关单已向海关申报过一次，未被海关退单，是否继续操作？";
@@ -283,6 +300,10 @@ namespace TelraLia.SuperPass.DEC.Tests
         {
             using (Screen s = Filled())
             {
+                // never saved: the delete check's text is shown as it is, without a code
+                s.Input.toolStripButtonDelete.PerformClick();
+                Assert.Equal(new[] { "Confirm:是否确认删除？", "Warning:报关单尚未暂存，没有统一编号，不能删除" }, s.Messages);
+
                 s.Input.toolStripButtonSave.PerformClick();
                 string seqNo = s.Input.decHead1.txtSeqNo.Text;
                 var dataSource = typeof(TelraLia.SuperPass.DEC.UIControl.DecInput).GetField("dataSource",
@@ -310,8 +331,7 @@ namespace TelraLia.SuperPass.DEC.Tests
                 s.ConfirmAnswer = true;
                 s.Messages.Clear();
                 s.Input.toolStripButtonDelete.PerformClick();
-                Assert.Equal(2, s.Messages.Count);
-                Assert.Contains("统一编号为" + seqNo + "的报关单不存在", s.Messages[1]);
+                Assert.Equal("Warning:统一编号为" + seqNo + "的报关单不存在", s.Messages[1]);
                 Assert.Equal(seqNo, s.Input.decHead1.txtSeqNo.Text);
             }
         }

@@ -84,11 +84,11 @@ namespace TelraLia.SuperPass.DEC.Biz
             string seqNo = cond == null ? null : cond["SeqNo"] as string;
             if (string.IsNullOrEmpty(seqNo))
             {
-                return new ResultTip(OperateResult.Failed, null, "-1$报关单尚未暂存，没有统一编号，不能删除");
+                return new ResultTip(OperateResult.Failed, null, "报关单尚未暂存，没有统一编号，不能删除");
             }
             if (DecStore.Load(seqNo) == null)
             {
-                return new ResultTip(OperateResult.Failed, null, "-1$统一编号为" + seqNo + "的报关单不存在");
+                return new ResultTip(OperateResult.Failed, null, "统一编号为" + seqNo + "的报关单不存在");
             }
             return new ResultTip(OperateResult.Succeed, entity, null);
         }

@@ -147,7 +147,7 @@ namespace TelraLia.SuperPass.DEC.Biz
             {
                 return new ResultTip(OperateResult.Succeed, seqNo, null);
             }
-            return new ResultTip(OperateResult.Failed, null, "-1$统一编号为" + seqNo + "的报关单不存在");
+            return new ResultTip(OperateResult.Failed, null, "统一编号为" + seqNo + "的报关单不存在");
         }
     }
 

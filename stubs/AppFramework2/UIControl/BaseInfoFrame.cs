@@ -460,7 +460,8 @@ namespace TelraLia.SuperPass.AppFramework2.UIControl
 
         protected virtual bool Upload_1_BeforeCheck_Optional() { return this.toolStripButtonUpload.Enabled; }
         protected virtual object Upload_2_GetDeclareEntity_Required() { this.NotOffered("上载"); return null; }
-        protected virtual IBizCheck Upload_3_GetBizCheck_Optional() { return null; }
+        /// <summary>上载是报关单的另一种发送：默认做申报的检查</summary>
+        protected virtual IBizCheck Upload_3_GetBizCheck_Optional() { return this.Declare_3_GetBizCheck_Optional(); }
         protected virtual IBizOperate Upload_3_GetBizUpload_Required() { return null; }
         protected virtual void Upload_4_AfterSetButtonStat_Optional() { this.SetButtonStat(false, true); }
         protected virtual void Upload_5_AfterSetCommonControlStat_Optional() { this.StatusHandler("已上载 " + DateTime.Now.ToString("HH:mm:ss")); }
