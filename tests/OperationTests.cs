@@ -139,6 +139,7 @@ namespace TelraLia.SuperPass.DEC.Tests
                 // open for entry again
                 Assert.True(s.Input.CodeTextBoxCustoms.Enabled && !s.Input.CodeTextBoxCustoms.ReadOnly);
                 Assert.False(Screen.Locked(s.Input.decHead1.txtTradeCode) || Screen.Locked(s.Input.decList1.txtGName));
+                Assert.True(s.Input.decList1.ToolStripMenuItemNew.Enabled && s.Input.decHead1.menuItemBinding.Enabled);
             }
         }
         #endregion

@@ -262,10 +262,9 @@ namespace TelraLia.SuperPass.DEC.UIControl
 			this.ResetListReadOnlyTextBox();
 			this.manual = ManualBase.GetManualNone(this, this.decHead1, this.decList1);
 			this.bindFlag = oldBindFlag;
-			// 新单没有状态，ChangeStatus 不改编辑状态：申报或上载锁住的界面在此重新开放
+			// 新单没有状态：申报或上载锁住的界面在此重新开放，并回到未绑定通关申请单
 			this.SwitchEnable(true);
 			this.enabled = true;
-			this.ChangeStatus();
 			this.SwitchTGDList(false);
 			this.ModifyTitle();
 			this.SetDecListDefault();

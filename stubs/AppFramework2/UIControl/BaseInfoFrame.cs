@@ -519,8 +519,9 @@ namespace TelraLia.SuperPass.AppFramework2.UIControl
         /// <summary>新建：清空界面，按钮恢复为新单状态</summary>
         public void New()
         {
-            this.New_2_ClearUserControl_Optional();
+            // 先恢复新单的按钮状态：清空界面时按它开放录入与菜单
             this.SetButtonStat(true, false);
+            this.New_2_ClearUserControl_Optional();
             this.StatusHandler("新建");
         }
 
