@@ -17,7 +17,7 @@ namespace TelraLia.SuperPass.DEC.Biz
         public bool NeedWebInvoke { get; set; } = true;
         /// <summary>是否检查商品要求的随附单证（-181001）</summary>
         public bool NeedCertCheck { get; set; } = true;
-        /// <summary>是否做执行检查（数据中心目前没有此项检查，开关只随操作复位）</summary>
+        /// <summary>是否做执行检查（数据中心目前没有此项检查，开关只随存储成功复位）</summary>
         public bool NeedExcuteCheck { get; set; } = true;
         #endregion
 

@@ -260,9 +260,8 @@ namespace TelraLia.SuperPass.DEC.UIControl
 			this.decList1.txtGNo.Text = "1";
 			this.ResetHeadReadOnlyTextBox();
 			this.ResetListReadOnlyTextBox();
-			this.manual = ManualBase.GetManualNone(this, this.decHead1, this.decList1);
 			this.bindFlag = oldBindFlag;
-			// 新单没有状态：申报或上载锁住的界面在此重新开放，并回到未绑定通关申请单
+			// 新单没有状态：申报或上载锁住的界面在此重新开放，并回到未绑定通关申请单（备案规则随之重置）
 			this.SwitchEnable(true);
 			this.enabled = true;
 			this.SwitchTGDList(false);
