@@ -31,12 +31,16 @@ namespace TelraLia.SuperPass.DEC.Tests
                 Screen.Press(c.txtContainerWt, '\r');
                 Assert.Equal(2, c.bindingSourceDecContainer.Count);
                 Assert.Equal("2300", ((DecContainerType)c.bindingSourceDecContainer[0]).ContainerWt);
+                SelectRow(c.gridViewConta, c.bindingSourceDecContainer, 0);
+                s.Type(c.txtContainerMd, "L");                     // an edited type is counted again
+                Screen.Press(c.txtContainerWt, '\r');
+                Assert.Equal("4", s.Input.decHead1.txtCONTA_NUM.Text);
 
                 // the menu deletes the selected container and the count follows
                 SelectRow(c.gridViewConta, c.bindingSourceDecContainer, 1);
                 Menu(c.contextMenuStripContainer, "ToolStripMenuItemDelete");
                 Assert.Equal(1, c.bindingSourceDecContainer.Count);
-                Assert.Equal("1", s.Input.decHead1.txtCONTA_NUM.Text);
+                Assert.Equal("2", s.Input.decHead1.txtCONTA_NUM.Text);
             }
         }
 

@@ -1,6 +1,7 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
+using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using TelraLia.SuperPass.DEC.Message;
@@ -59,6 +60,12 @@ namespace TelraLia.SuperPass.DEC.Tests
         [Fact]
         public void SaveStoresTheFormAndBringsBackSeqNoAndStatus()
         {
+            using (Screen s = new Screen())
+            {
+                s.Input.toolStripButtonSave.PerformClick();            // the save check's refusal is shown
+                Assert.Equal(new[] { "Error:申报地海关必须是4位关区代码" }, s.Messages);
+                Assert.Empty(DecStore.All());
+            }
             using (Screen s = Filled())
             {
                 s.Input.toolStripButtonSave.PerformClick();
@@ -105,6 +112,18 @@ namespace TelraLia.SuperPass.DEC.Tests
                 Assert.Equal("1", s.Input.DecStatus);
                 Assert.Equal("C", Stored(s).DecSign.OperType);   // upload of a non-transit declaration
                 Assert.False(s.Input.toolStripButtonUpload.Enabled || s.Input.toolStripButtonDelete.Enabled);
+            }
+            using (Screen s = Filled("spDecInputGeneralExForm"))
+            {
+                // the contact sheet (c) of the manual has a head but no lines: the upload stops with a warning
+                File.AppendAllText(Path.Combine(s.Root, "data", "dst.txt"), "H\tC5300A000003\tC53006300001\t1\n");
+                s.Type(s.Input.decHead1.txtManualNo, "C53006300001");
+                s.Type(s.Input.decHead1.txtTradeMode, "0245");
+                s.Input.decDocu1.bindingSourceDecLicense.Add(new DecLicenseType { DocuCode = "c", CertCode = "C5300A000003" });
+                s.Messages.Clear();
+                s.Input.toolStripButtonUpload.PerformClick();
+                Assert.Equal("Warning:没有取到加工贸易内销征税联系单表体数据!", s.Messages.Last());
+                Assert.Empty(DecStore.All());
             }
         }
 
@@ -204,6 +223,13 @@ namespace TelraLia.SuperPass.DEC.Tests
                 string title = s.Input.Title;
                 AnswerBoxes(s, DialogResult.Yes, () => s.Input.toolStripButtonUpload.PerformClick());
                 Assert.Equal(new[] { "Box:" + title + ":第1项商品缺少B证是否通过？", "Information:上载成功" }, s.Messages);
+
+                // a data centre reply with a server notice after the missing documents and no trailing text
+                s.Messages.Clear();
+                foreach (string hook in new[] { "Declare_9_AfterFailMessage_Required", "Upload_9_AfterFailMessage_Required" })
+                    AnswerBoxes(s, DialogResult.No, () => Screen.Call(s.Input, hook, "-181001$第1项商品缺少B证|请补录单证"));
+                Assert.Equal(2, s.Messages.Count);
+                Assert.All(s.Messages, m => Assert.StartsWith("Box:" + s.Input.Title + ":请补录单证是否继续", m));
             }
         }
 

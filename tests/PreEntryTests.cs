@@ -1,3 +1,6 @@
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
 using TelraLia.SuperPass.DEC.Message;
 using TelraLia.SuperPass.PubService.DataCentre;
 using Xunit;
@@ -69,6 +72,29 @@ namespace TelraLia.SuperPass.DEC.Tests
                 h.txtTradeCode.ReadOnly = false;                   // the lock holds while registered
                 Assert.True(h.txtTradeCode.ReadOnly);
             }
+        }
+
+        [Fact]
+        public void AReadOnlyLoadEndsAlsoWhenItsOfficeHasNoFlags()
+        {
+            // the office's parameter record is gone, or its flag strings are empty
+            foreach (string record in new[] { null, "5301\t\t\t皇岗海关" })
+                using (Screen s = new Screen())
+                {
+                    Stored("530100004", "2");
+                    string file = Path.Combine(s.Root, "data", "customs.txt");
+                    List<string> rows = File.ReadAllLines(file).Where(row => !row.StartsWith("5301")).ToList();
+                    if (record != null) rows.Add(record);
+                    File.WriteAllLines(file, rows);
+                    s.Type(s.Input.CodeTextBoxCustoms, "5320");
+                    s.Type(s.Input.decHead1.txtPreEntryId, "530100004");
+                    Assert.Equal("2", s.Input.DecStatus);
+                    Assert.Equal(record == null, s.Messages.Contains("Error:没有关区5301的参数记录"));
+
+                    s.Input.toolStripButtonNew.PerformClick();           // the next form takes its typing again
+                    s.Type(s.Input.decHead1.txtLicenseNo, "AB1234567");
+                    Assert.Equal("AB-12-34567", s.Input.decHead1.txtLicenseNo.Text);
+                }
         }
 
         [Fact]

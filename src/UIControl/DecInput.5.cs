@@ -700,17 +700,17 @@ namespace TelraLia.SuperPass.DEC.UIControl
 		/// <returns>成功返回True，失败返回False</returns>
 		private bool UnbindingDecPDB(string strTGDIndex)
 		{
-			// Both identifiers are cleared before the request, whether or not the unbind succeeds.
-			tgdEntryID = "";
-			tgdSeqNo = "";
 			//操作解除绑定Biz
 			UnBindPdbRequest request = new UnBindPdbRequest();
 			request.PdbSeqNo = strTGDIndex;
 			UnBindPdbServiceBiz biz = new UnBindPdbServiceBiz();
 			TelraLia.SuperPass.AppFramework2.Common.ResultTip ret = biz.Operate(request);
-			// Success is 0. Any other value keeps isPDB true.
+			// Success is 0 and clears both identifiers. Any other value keeps isPDB true and the
+			// identifiers, so the unbind can be asked again.
 			if (ret.Success == 0)
 			{
+				tgdEntryID = "";
+				tgdSeqNo = "";
 				isPDB = false;
 				return true;
 			}

@@ -452,11 +452,11 @@ namespace TelraLia.SuperPass.DEC.UIControl
         private void bindingSourceDecContainer_ListChanged(object sender, System.ComponentModel.ListChangedEventArgs e)
         {
             if (e.ListChangedType == System.ComponentModel.ListChangedType.ItemAdded ||
-                e.ListChangedType == System.ComponentModel.ListChangedType.ItemDeleted)
+                e.ListChangedType == System.ComponentModel.ListChangedType.ItemDeleted ||
+                e.ListChangedType == System.ComponentModel.ListChangedType.ItemChanged)
             {
-                // Only adds and deletes recount. An in-place edit raises ItemChanged, which is
-                // ignored here, so changing a row's type between S and L does not update the
-                // count.
+                // Adds, deletes and in-place edits recount, so changing a row's type between S
+                // and L updates the count.
                 this.CalculateContainerNum();
             }
         }

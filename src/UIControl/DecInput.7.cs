@@ -639,6 +639,10 @@ using TelraLia.SuperPass.PubService.Ref.Entity;
                     this.Save();
                 }
             }
+            else
+            {
+                MessageHandler.Error(msg);
+            }
         }
 
         /// <summary>

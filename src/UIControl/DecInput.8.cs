@@ -621,12 +621,12 @@ namespace TelraLia.SuperPass.DEC.UIControl
                     string lastInfo = string.Empty;
                     // Both separators lie inside the string, as in "a|b|c", so strTemp holds three
                     // parts. If the first and last '|' are the same inner position, as in "a|b",
-                    // strTemp has only two elements and reading strTemp[2] goes out of range.
+                    // strTemp has only two elements and there is no trailing text.
                     if (i > 0 && j < errinfo.Length - 1 && j > 0)
                     {
                         strerrinfo = strTemp[0];
                         msg = strTemp[1];
-                        lastInfo = strTemp[2];
+                        lastInfo = strTemp.Length > 2 ? strTemp[2] : string.Empty;
                     }
                     else if (i<0 && j<0)
                     {
@@ -880,7 +880,7 @@ namespace TelraLia.SuperPass.DEC.UIControl
                     {
                         strerrinfo = strTemp[0];
                         msg = strTemp[1];
-                        lastInfo = strTemp[2];
+                        lastInfo = strTemp.Length > 2 ? strTemp[2] : string.Empty;
                     }
                     else if (i < 0 && j < 0)
                     {

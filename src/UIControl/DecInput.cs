@@ -505,10 +505,10 @@ namespace TelraLia.SuperPass.DEC.UIControl
 			}
 			else
 			{
-                // For a read-only form, the ratio is restored only when its length equals
-                // IntLength exactly. Any other length leaves the field empty.
+                // For a read-only form, the ratio is restored when it fits IntLength, as in the
+                // editable branch. A longer value leaves the field empty.
                 if(this.ieFlag == "I" && !string.IsNullOrEmpty(inRatio) && 
-                    inRatio.Length == this.decHead1.txtInRatio.IntLength)
+                    inRatio.Length <= this.decHead1.txtInRatio.IntLength)
 				{
 					this.decHead1.txtInRatio.Text = inRatio;
 					message.DecHead.InRatio = inRatio;
@@ -522,38 +522,35 @@ namespace TelraLia.SuperPass.DEC.UIControl
 				}
 				else
 				{
-					// This return comes before the transaction-mode and fee-mark cascades and the
-					// Trn* assignments. It also leaves bindFlag set to true.
+					// The load goes on to the transaction-mode and fee-mark cascades and the Trn*
+					// assignments, and bindFlag is cleared at its end.
 					this.MessageHandler.Error(this.lastErrorMessage);
-					return;
 				}
                 this.SetStandardDeclare(true);
                 this.decList1.txtGModel.OperType = ProductElementOperType.None;
                 
-				// If either flag is empty, the method returns before masterCustomAccessFlag and
-				// trnModel are set. They keep the values from an earlier load, and bindFlag also
-				// stays true.
-				if (this.customsFlagStatus == string.Empty || this.customsSystemFlag == string.Empty )
+				// If either flag is empty, masterCustomAccessFlag and trnModel are not set. They
+				// keep the values from an earlier load, and the rest of the load still runs.
+				if (this.customsFlagStatus != string.Empty && this.customsSystemFlag != string.Empty )
 				{
-					return;
-				}
-				// Index 11 is the twelfth character of the customs flag string, so the length
-				// check comes first. A shorter string leaves master-customs access off instead of
-				// throwing.
-				if (this.customsFlagStatus.Length >= 12 && this.customsFlagStatus[11] =='1')
-					this.masterCustomAccessFlag = true;
-				else
-					this.masterCustomAccessFlag = false;
-				// The flag string is known to be non-empty here, but it is not length-checked. A
-				// one-character string would make Substring(1,1) throw. Character 1 equal to "1"
-				// selects the Normal transfer model; anything else selects SpeedEdi.
-				if(this.customsFlagStatus .Substring(1,1)=="1")
-				{
-					this.trnModel = enumTrnModel.Normal;
-				}
-				else
-				{
-					this.trnModel = enumTrnModel.SpeedEdi;
+					// Index 11 is the twelfth character of the customs flag string, so the length
+					// check comes first. A shorter string leaves master-customs access off instead of
+					// throwing.
+					if (this.customsFlagStatus.Length >= 12 && this.customsFlagStatus[11] =='1')
+						this.masterCustomAccessFlag = true;
+					else
+						this.masterCustomAccessFlag = false;
+					// The flag string is known to be non-empty here, but it is not length-checked. A
+					// one-character string would make Substring(1,1) throw. Character 1 equal to "1"
+					// selects the Normal transfer model; anything else selects SpeedEdi.
+					if(this.customsFlagStatus .Substring(1,1)=="1")
+					{
+						this.trnModel = enumTrnModel.Normal;
+					}
+					else
+					{
+						this.trnModel = enumTrnModel.SpeedEdi;
+					}
 				}
 			}
 			#endregion
@@ -888,8 +885,8 @@ namespace TelraLia.SuperPass.DEC.UIControl
 				#region 保存控制
 				this.SetStandardDeclare();
 				this.decList1.contextMenuStripBillList.Enabled = this.decList1.ContextMenuEnabled;
-				// When there is no second unit, the second quantity is cleared and made editable.
-				// Otherwise it is locked.
+				// When there is no second unit, the second quantity is cleared and locked.
+				// Otherwise it is made editable.
 				if (string.IsNullOrEmpty(this.decList1.txtSecondUnit.Code))
 				{
 					this.decList1.txtSecondQty.Text = "";
