@@ -5,7 +5,7 @@ using Xunit;
 
 namespace TelraLia.SuperPass.DEC.Tests
 {
-    /// <summary>Jobs 7 and 8: containers and documents through their boxes, Enter and menus.</summary>
+    /// <summary>Containers and documents through their boxes, Enter and menus.</summary>
     public class ContainerDocuTests
     {
         [Fact]

@@ -4,7 +4,7 @@ using Xunit;
 
 namespace TelraLia.SuperPass.DEC.Tests
 {
-    /// <summary>Job 2: the declaring customs box and the rules its flag string sets.</summary>
+    /// <summary>The declaring customs box and the rules its flag string sets.</summary>
     public class CustomsTests
     {
 

@@ -7,7 +7,7 @@ using Xunit;
 
 namespace TelraLia.SuperPass.DEC.Tests
 {
-    /// <summary>Job 9: the free-text panel and the handlers InitFree subscribes.</summary>
+    /// <summary>The free-text panel and the handlers InitFree subscribes.</summary>
     public class FreeTextTests
     {
         [Fact]

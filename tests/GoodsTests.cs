@@ -8,7 +8,7 @@ using Xunit;
 
 namespace TelraLia.SuperPass.DEC.Tests
 {
-    /// <summary>Job 6: goods lines through the goods panel's boxes, Enter and its menu.</summary>
+    /// <summary>Goods lines through the goods panel's boxes, Enter and its menu.</summary>
     public class GoodsTests
     {
         [Fact]

@@ -5,7 +5,7 @@ using Xunit;
 
 namespace TelraLia.SuperPass.DEC.Tests
 {
-    /// <summary>Job 3: the head's entry rules (enterprise codes, licence, rates, transaction mode, weights, trade mode, moves).</summary>
+    /// <summary>The head's entry rules (enterprise codes, licence, rates, transaction mode, weights, trade mode, moves).</summary>
     public class HeadEntryTests
     {
         [Fact]

@@ -3,7 +3,7 @@ using Xunit;
 
 namespace TelraLia.SuperPass.DEC.Tests
 {
-    /// <summary>Job 4: the manual number box and the item number it opens.</summary>
+    /// <summary>The manual number box and the item number it opens.</summary>
     public class ManualTests
     {
         [Fact]

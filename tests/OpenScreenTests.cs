@@ -4,7 +4,7 @@ using Xunit;
 
 namespace TelraLia.SuperPass.DEC.Tests
 {
-    /// <summary>Job 1: the start opens the entry screen for each kind.</summary>
+    /// <summary>The start opens the entry screen for each kind.</summary>
     public class OpenScreenTests
     {
         [Theory]

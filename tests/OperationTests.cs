@@ -10,7 +10,7 @@ using Xunit;
 
 namespace TelraLia.SuperPass.DEC.Tests
 {
-    /// <summary>Jobs 10 to 14: save, declare, upload, delete and new through the frame's templates and the data centre.</summary>
+    /// <summary>Save, declare, upload, delete and new through the frame's templates and the data centre.</summary>
     public class OperationTests
     {
         /// <summary>A form that passes Declare_1's checks: customs, agent = trade = a card company code, trade and transport, one goods line.</summary>
@@ -56,7 +56,7 @@ namespace TelraLia.SuperPass.DEC.Tests
             return DecStore.Load(s.Input.decHead1.txtSeqNo.Text);
         }
 
-        #region 每项工作一个测试
+        #region 每项操作一个测试
         [Fact]
         public void SaveStoresTheFormAndBringsBackSeqNoAndStatus()
         {

@@ -9,7 +9,7 @@ using Xunit;
 
 namespace TelraLia.SuperPass.DEC.Tests
 {
-    /// <summary>Job 17: binding and unbinding a PDB (通关申请单) from the manual number box's menu.</summary>
+    /// <summary>Binding and unbinding a PDB (通关申请单) from the manual number box's menu.</summary>
     public class PdbTests
     {
         /// <summary>Texts of the message boxes that <see cref="Answer"/> closed.</summary>

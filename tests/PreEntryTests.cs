@@ -7,7 +7,7 @@ using Xunit;
 
 namespace TelraLia.SuperPass.DEC.Tests
 {
-    /// <summary>Job 5: the pre-entry number box finds a saved declaration, refuses another kind's, or becomes the entry id.</summary>
+    /// <summary>The pre-entry number box finds a saved declaration, refuses another kind's, or becomes the entry id.</summary>
     public class PreEntryTests
     {
         /// <summary>Puts a general (or transit) import declaration of the card's company at 5301 into the data centre.</summary>

@@ -4,7 +4,7 @@ using Xunit;
 
 namespace TelraLia.SuperPass.DEC.Tests
 {
-    /// <summary>Jobs 15 and 16: Modify asks the host for the query screen; Print lays the declaration out on the printer stand-in.</summary>
+    /// <summary>Modify asks the host for the query screen; Print lays the declaration out on the printer stand-in.</summary>
     public class PrintModifyTests
     {
         [Theory]

@@ -6,7 +6,7 @@ using Xunit;
 
 namespace TelraLia.SuperPass.DEC.Tests
 {
-    /// <summary>Job 18: the transit head, goods and container-goods panels of the transit kinds.</summary>
+    /// <summary>The transit head, goods and container-goods panels of the transit kinds.</summary>
     public class TransitTests
     {
         private static void AddContaGoods(DecTrnGoodsConta panel, string gNo, string conta)

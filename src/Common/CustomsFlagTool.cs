@@ -7,7 +7,7 @@ namespace TelraLia.SuperPass.DEC.Common
     {
         /// <summary>
         /// 是否要求规范申报（规格型号按申报要素录入）。
-        /// 没有内联的同名规则：取第 17 位（下标 16）。该位为 '1' 时，商品录入中由要素对话框得到的
+        /// 取第 17 位（下标 16）。该位为 '1' 时，商品录入中由要素对话框得到的
         /// 规格型号被锁定，与规范申报时规格型号只读、经要素录入的做法相同。
         /// </summary>
         public static bool NeedStardardDeclare(string customsFlagStatus)

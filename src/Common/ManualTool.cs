@@ -18,7 +18,7 @@ namespace TelraLia.SuperPass.DEC.Common
 
         /// <summary>
         /// 是否受部门控制的E账册备案号。
-        /// 调用处的注释称之为“申报E账册权限控制”，代码中没有更窄的规则，故取E账册的规则（至少12位且以 E 开头）。
+        /// 取E账册的规则（至少12位且以 E 开头）。
         /// </summary>
         public static bool IsEHKJEmsManualNo(string manualNo)
         {
@@ -27,7 +27,7 @@ namespace TelraLia.SuperPass.DEC.Common
 
         /// <summary>
         /// 是否PTS（加工贸易手册）备案号。
-        /// 代码中没有内联规则；取最小的读法：12位且以 B（来料加工）或 C（进料加工）开头。
+        /// 12位且以 B（来料加工）或 C（进料加工）开头。
         /// </summary>
         public static bool IsPtsManualNo(string manualNo)
         {
@@ -52,7 +52,7 @@ namespace TelraLia.SuperPass.DEC.Common
 
         /// <summary>
         /// 当前客户端是否有该账册的报关权（人工审单：账册须在本部门下）。
-        /// 取最小的读法：账册编号第2至5位为主管海关，须是客户端注册关区之一（以 $ 分隔）。
+        /// 账册编号第2至5位为主管海关，须是客户端注册关区之一（以 $ 分隔）。
         /// </summary>
         public static bool IsManualNoCanDeclare(string manualNo)
         {
