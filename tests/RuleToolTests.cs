@@ -26,11 +26,11 @@ namespace TelraLia.SuperPass.DEC.Tests
         public void CustomsFlagRulesReadTheirPositionsAndTolerateShortStrings()
         {
             string flags = new string('0', 16) + "111" + new string('0', 5);
-            Assert.True(CustomsFlagTool.NeedStardardDeclare(flags));
+            Assert.True(CustomsFlagTool.NeedStandardDeclare(flags));
             Assert.True(CustomsFlagTool.EmsEHKJPermissionControl(flags));
             Assert.False(CustomsFlagTool.AllowEmsEInput(flags));
             Assert.True(CustomsFlagTool.AllowEmsEInput("0101"));
-            Assert.False(CustomsFlagTool.NeedStardardDeclare(""));
+            Assert.False(CustomsFlagTool.NeedStandardDeclare(""));
             Assert.False(CustomsFlagTool.EmsEHKJPermissionControl(null));
         }
     }

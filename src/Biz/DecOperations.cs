@@ -18,7 +18,7 @@ namespace TelraLia.SuperPass.DEC.Biz
         /// <summary>是否检查商品要求的随附单证（-181001）</summary>
         public bool NeedCertCheck { get; set; } = true;
         /// <summary>是否做执行检查（数据中心目前没有此项检查，开关只随存储成功复位）</summary>
-        public bool NeedExcuteCheck { get; set; } = true;
+        public bool NeedExecuteCheck { get; set; } = true;
         #endregion
 
         /// <summary>存储后的报关单状态</summary>
@@ -49,7 +49,7 @@ namespace TelraLia.SuperPass.DEC.Biz
                 // 失败后确认重试时关掉的检查在本次操作的各次重试中保持关闭
                 return new ResultTip(OperateResult.Failed, null, error);
             }
-            this.NeedWebInvoke = this.NeedCertCheck = this.NeedExcuteCheck = true;
+            this.NeedWebInvoke = this.NeedCertCheck = this.NeedExecuteCheck = true;
 
             DecResponseType content = new DecResponseType();
             content.Dec = new DecResponseDec();

@@ -10,7 +10,7 @@ namespace TelraLia.SuperPass.DEC.Common
         /// 取第 17 位（下标 16）。该位为 '1' 时，商品录入中由要素对话框得到的
         /// 规格型号被锁定，与规范申报时规格型号只读、经要素录入的做法相同。
         /// </summary>
-        public static bool NeedStardardDeclare(string customsFlagStatus)
+        public static bool NeedStandardDeclare(string customsFlagStatus)
         {
             return IsSet(customsFlagStatus, 16);
         }

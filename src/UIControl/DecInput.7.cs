@@ -602,7 +602,7 @@ using TelraLia.SuperPass.PubService.Ref.Entity;
         /// </summary>
         protected override void Save_9_AfterFailMessage_Required(string errMessage)
         {
-            errMessage = FliterErrorMsg(errMessage);
+            errMessage = FilterErrorMsg(errMessage);
             string[] msgArr = errMessage.Split(new char[] { '$' });
             string msg = msgArr.Length > 1 ? msgArr[1] : msgArr[0];
             // Error code -181003 means the customs number is already used. The text after the

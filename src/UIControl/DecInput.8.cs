@@ -591,7 +591,7 @@ namespace TelraLia.SuperPass.DEC.UIControl
         {
             this.isPreCheck = true;
 
-            errorMessage = FliterErrorMsg(errorMessage);
+            errorMessage = FilterErrorMsg(errorMessage);
 
             // After filtering, the server text is read as "code$message": the second part is shown
             // when a '$' is present, otherwise the whole string is used, so a reply without '$'
@@ -741,7 +741,7 @@ namespace TelraLia.SuperPass.DEC.UIControl
                 // number, and only the execution check is disabled.
                 if (uploadNoCheck(enumOperationType.上载, decHead1.txtManualNo.Text))
                 {
-                    this.bizUpload.NeedExcuteCheck = false;
+                    this.bizUpload.NeedExecuteCheck = false;
                     this.isCheckBeforeOper = false;
                     this.isPreCheck = false;
                     Upload();
@@ -793,7 +793,7 @@ namespace TelraLia.SuperPass.DEC.UIControl
         }
 
         //错误提示过滤
-        private string FliterErrorMsg(string errorMessage)
+        private string FilterErrorMsg(string errorMessage)
         {
             // A -181018 reply carries the sequence number as its last '$' part. That part is
             // written to txtSeqNo when it is non-empty, then dropped from the message. For
@@ -854,7 +854,7 @@ namespace TelraLia.SuperPass.DEC.UIControl
         {
             this.isPreCheck = true;
 
-            errorMessage = FliterErrorMsg(errorMessage);
+            errorMessage = FilterErrorMsg(errorMessage);
 
             string[] errArr = errorMessage.Split('$');
             string errinfo = errArr.Length > 1 ? errArr[1] : errArr[0];
@@ -989,7 +989,7 @@ namespace TelraLia.SuperPass.DEC.UIControl
             {
                 if (uploadNoCheck(enumOperationType.申报, decHead1.txtManualNo.Text))
                 {
-                    this.bizDeclare.NeedExcuteCheck = false;
+                    this.bizDeclare.NeedExecuteCheck = false;
                     this.limitedGoodsDisplay = false;
                     this.isCheckBeforeOper = false;
                     this.isPreCheck = false;

@@ -1006,7 +1006,7 @@ namespace TelraLia.SuperPass.DEC.UIControl
 		protected void SetStandardDeclare(bool OnInit)
 		{
 			#region
-			if (CustomsFlagTool.NeedStardardDeclare(this.customsFlagStatus))
+			if (CustomsFlagTool.NeedStandardDeclare(this.customsFlagStatus))
 			{
               // This runs outside initialization when standard entry is required and the field was
               // not in standard mode before. In that case, any existing specifications are cleared
