@@ -90,12 +90,12 @@ namespace TelraLia.SuperPass.DEC.Biz
             foreach (TextBox box in this.GetHeadReadOnlyFields())
             {
                 this.owner.RemoveHeadReadOnlyField(box);
-                CommonTools.SetTextBoxEnable(this.head, box, false);
+                CommonTools.SetTextBoxReadOnly(this.head, box, false);
             }
             foreach (TextBox box in this.GetListReadOnlyFields())
             {
                 this.owner.RemoveListReadOnlyField(box);
-                CommonTools.SetTextBoxEnable(this.list, box, false);
+                CommonTools.SetTextBoxReadOnly(this.list, box, false);
             }
         }
 
@@ -122,16 +122,16 @@ namespace TelraLia.SuperPass.DEC.Biz
             this.head.bindingSourceDecHead.ResetBindings(false);
             foreach (TextBox box in this.GetHeadReadOnlyFields())
             {
-                CommonTools.SetTextBoxEnable(this.head, box, true);
+                CommonTools.SetTextBoxReadOnly(this.head, box, true);
                 this.owner.AddHeadReadOnlyField(box);
             }
             foreach (TextBox box in this.GetListReadOnlyFields())
             {
-                CommonTools.SetTextBoxEnable(this.list, box, true);
+                CommonTools.SetTextBoxReadOnly(this.list, box, true);
                 this.owner.AddListReadOnlyField(box);
             }
             // 有备案时按备案序号录入表体
-            CommonTools.SetTextBoxEnable(this.list, this.list.txtContrItem, false);
+            CommonTools.SetTextBoxReadOnly(this.list, this.list.txtContrItem, false);
             this.owner.RemoveListReadOnlyField(this.list.txtContrItem);
             return true;
         }

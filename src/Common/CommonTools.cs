@@ -16,13 +16,13 @@ namespace TelraLia.SuperPass.DEC.Common
     {
         #region 录入框
         /// <summary>
-        /// 锁定或打开面板上的一个录入框：flag 为 true 时锁定，为 false 时打开。
+        /// 锁定或打开面板上的一个录入框：readOnly 为 true 时锁定，为 false 时打开。
         /// 锁定方式由面板的 TestBoxEorR 决定（Enable 置 Enabled = false，ReadOnly 置 ReadOnly = true）；
         /// 打开时两者都恢复。
         /// </summary>
-        public static void SetTextBoxEnable(BaseControl owner, TextBox box, bool flag)
+        public static void SetTextBoxReadOnly(BaseControl owner, TextBox box, bool readOnly)
         {
-            if (!flag)
+            if (!readOnly)
             {
                 box.Enabled = true;
                 box.ReadOnly = false;

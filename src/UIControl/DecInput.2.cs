@@ -42,7 +42,7 @@ namespace TelraLia.SuperPass.DEC.UIControl
                 customsSystemFlag = "";
                 this.masterCustomAccessFlag = false;
                 SetStandardDeclare(true);
-                CommonTools.SetTextBoxEnable(decList1, decList1.txtWorkUsd, true);
+                CommonTools.SetTextBoxReadOnly(decList1, decList1.txtWorkUsd, true);
                 AddListReadOnlyField(decList1.txtWorkUsd);
                 
             }
@@ -93,10 +93,10 @@ namespace TelraLia.SuperPass.DEC.UIControl
                     trnModel = enumTrnModel.GBF;
                     if (systemType == enumSystemType.TRN)
                     {
-                        CommonTools.SetTextBoxEnable(decHead1, decHead1.txtTrafName, false);
+                        CommonTools.SetTextBoxReadOnly(decHead1, decHead1.txtTrafName, false);
                         if (ieFlag == "E")
                         {
-                            CommonTools.SetTextBoxEnable(decHead1, decHead1.txtVOYAGE_NO, false);
+                            CommonTools.SetTextBoxReadOnly(decHead1, decHead1.txtVOYAGE_NO, false);
                         }
                     }
                 }
@@ -107,7 +107,7 @@ namespace TelraLia.SuperPass.DEC.UIControl
                     {
                         if (this.ieFlag == "E")
                         {
-                            CommonTools.SetTextBoxEnable(decHead1, decHead1.txtVOYAGE_NO, true);
+                            CommonTools.SetTextBoxReadOnly(decHead1, decHead1.txtVOYAGE_NO, true);
                         }
                     }
                 }
@@ -119,18 +119,18 @@ namespace TelraLia.SuperPass.DEC.UIControl
                 // codes starting with "31" lock it.
                 if (customsFlagStatus.Substring(0, 1) == "1" || decHead1.txtPreEntryId.Text != string.Empty)
                 {
-                    CommonTools.SetTextBoxEnable(decHead1, decHead1.txtPreEntryId, true);
+                    CommonTools.SetTextBoxReadOnly(decHead1, decHead1.txtPreEntryId, true);
                 }
                 else
                 {
-                    CommonTools.SetTextBoxEnable(decHead1, decHead1.txtPreEntryId, false);
+                    CommonTools.SetTextBoxReadOnly(decHead1, decHead1.txtPreEntryId, false);
                     if (this.MasterCustoms!=null)
                     {
                         if (this.MasterCustoms.Length ==4)
                         {
                             if (this.MasterCustoms.Substring(0, 2) == "31")
                             {
-                                CommonTools.SetTextBoxEnable(decHead1, decHead1.txtPreEntryId, true);
+                                CommonTools.SetTextBoxReadOnly(decHead1, decHead1.txtPreEntryId, true);
                             }
                         }	
                     }
@@ -154,13 +154,13 @@ namespace TelraLia.SuperPass.DEC.UIControl
                 // that set.
                 if (pre == "51" && this.ieFlag == "E")
                 {
-                    CommonTools.SetTextBoxEnable(decList1, decList1.txtWorkUsd, false);
+                    CommonTools.SetTextBoxReadOnly(decList1, decList1.txtWorkUsd, false);
                     RemoveListReadOnlyField(decList1.txtWorkUsd);
                 }
                 else
                 {
                     this.decList1.txtWorkUsd.Clear();
-                    CommonTools.SetTextBoxEnable(decList1, decList1.txtWorkUsd, true);
+                    CommonTools.SetTextBoxReadOnly(decList1, decList1.txtWorkUsd, true);
                     AddListReadOnlyField(decList1.txtWorkUsd);
                 }
                 #endregion
@@ -267,7 +267,7 @@ namespace TelraLia.SuperPass.DEC.UIControl
                 customsSystemFlag = "";
                 this.masterCustomAccessFlag = false;
                 SetStandardDeclare();
-                CommonTools.SetTextBoxEnable(decList1, decList1.txtWorkUsd, true);
+                CommonTools.SetTextBoxReadOnly(decList1, decList1.txtWorkUsd, true);
                 AddListReadOnlyField(decList1.txtWorkUsd);
             }
             else
@@ -359,7 +359,7 @@ namespace TelraLia.SuperPass.DEC.UIControl
                             this.decHead1.txtManualNo.Text = "";
                             this.decHead1.txtManualNo.Focus();
 
-                            CommonTools.SetTextBoxEnable(this.decList1, this.decList1.txtContrItem, true);
+                            CommonTools.SetTextBoxReadOnly(this.decList1, this.decList1.txtContrItem, true);
                             AddListReadOnlyField(this.decList1.txtContrItem);
                             // The binding source is cleared first and rebound after the list is
                             // emptied. The grid then shows no rows from the rejected manual before
@@ -380,10 +380,10 @@ namespace TelraLia.SuperPass.DEC.UIControl
                             trnModel = enumTrnModel.GBF;
                             if (systemType == enumSystemType.TRN)
                             {
-                                CommonTools.SetTextBoxEnable(decHead1, decHead1.txtTrafName, false);
+                                CommonTools.SetTextBoxReadOnly(decHead1, decHead1.txtTrafName, false);
                                 if (this.ieFlag == "E")
                                 {
-                                    CommonTools.SetTextBoxEnable(decHead1, decHead1.txtVOYAGE_NO, false);
+                                    CommonTools.SetTextBoxReadOnly(decHead1, decHead1.txtVOYAGE_NO, false);
                                 }
                             }
                         }
@@ -394,7 +394,7 @@ namespace TelraLia.SuperPass.DEC.UIControl
                             {
                                 if (this.ieFlag == "E")
                                 {
-                                    CommonTools.SetTextBoxEnable(decHead1, decHead1.txtVOYAGE_NO, true);
+                                    CommonTools.SetTextBoxReadOnly(decHead1, decHead1.txtVOYAGE_NO, true);
                                 }
                             }
                         }
@@ -403,18 +403,18 @@ namespace TelraLia.SuperPass.DEC.UIControl
                         #region 设置预录入框的接收区域
                         if (customsFlagStatus.Substring(0, 1) == "1" || decHead1.txtPreEntryId.Text != string.Empty)
                         {
-                            CommonTools.SetTextBoxEnable(decHead1, decHead1.txtPreEntryId, true);
+                            CommonTools.SetTextBoxReadOnly(decHead1, decHead1.txtPreEntryId, true);
                         }
                         else
                         {
-                            CommonTools.SetTextBoxEnable(decHead1, decHead1.txtPreEntryId, false);
+                            CommonTools.SetTextBoxReadOnly(decHead1, decHead1.txtPreEntryId, false);
                             if (this.MasterCustoms != null)
                             {
                                 if (this.MasterCustoms.Length == 4)
                                 {
                                     if (this.MasterCustoms.Substring(0, 2) == "31")
                                     {
-                                        CommonTools.SetTextBoxEnable(decHead1, decHead1.txtPreEntryId, true);
+                                        CommonTools.SetTextBoxReadOnly(decHead1, decHead1.txtPreEntryId, true);
                                     }
                                 }
                             }	
@@ -433,7 +433,7 @@ namespace TelraLia.SuperPass.DEC.UIControl
                         }
                         if (pre == "51" && this.ieFlag=="E")
                         {
-                            CommonTools.SetTextBoxEnable(decList1, decList1.txtWorkUsd, false);
+                            CommonTools.SetTextBoxReadOnly(decList1, decList1.txtWorkUsd, false);
                             RemoveListReadOnlyField(decList1.txtWorkUsd);
                         }
                         else
@@ -441,7 +441,7 @@ namespace TelraLia.SuperPass.DEC.UIControl
                             //单价待输入
                             decList1.txtWorkUsd.Clear();
                                   
-                            CommonTools.SetTextBoxEnable(decList1,decList1.txtWorkUsd, true);
+                            CommonTools.SetTextBoxReadOnly(decList1,decList1.txtWorkUsd, true);
                             AddListReadOnlyField(decList1.txtWorkUsd);
                             // Besides the edit box, the stored unit price of every goods item is
                             // blanked, so no old price from another office remains.

@@ -51,7 +51,7 @@ namespace TelraLia.SuperPass.DEC.UIControl
                     SetListEnable(true);
                 }
                 //置备案序号为只读
-                CommonTools.SetTextBoxEnable(decList1, decList1.txtContrItem, true);
+                CommonTools.SetTextBoxReadOnly(decList1, decList1.txtContrItem, true);
                 AddListReadOnlyField(decList1.txtContrItem);
                 lastManualNo = decHead1.txtManualNo.Text.Trim();
             }
@@ -66,11 +66,11 @@ namespace TelraLia.SuperPass.DEC.UIControl
                 // checks below.
                 if (currentManualNo.StartsWith("W"))  //保税物流W账册备案号自动抓取逻辑
                 {
-                    CommonTools.SetTextBoxEnable(decHead1, decHead1.txtManualNo, true);
-                    CommonTools.SetTextBoxEnable(decList1, decList1.txtContrItem, true);
-                    CommonTools.SetTextBoxEnable(decList1, decList1.txtGName, true);
-                    CommonTools.SetTextBoxEnable(decList1, decList1.txtGUnit, true);
-                    CommonTools.SetTextBoxEnable(decList1, decList1.txtGQty, true);
+                    CommonTools.SetTextBoxReadOnly(decHead1, decHead1.txtManualNo, true);
+                    CommonTools.SetTextBoxReadOnly(decList1, decList1.txtContrItem, true);
+                    CommonTools.SetTextBoxReadOnly(decList1, decList1.txtGName, true);
+                    CommonTools.SetTextBoxReadOnly(decList1, decList1.txtGUnit, true);
+                    CommonTools.SetTextBoxReadOnly(decList1, decList1.txtGQty, true);
                     AddListReadOnlyField(decList1.txtContrItem);
                     AddListReadOnlyField(decList1.txtGName);
                     AddListReadOnlyField(decList1.txtGUnit);
@@ -88,11 +88,11 @@ namespace TelraLia.SuperPass.DEC.UIControl
                 if (manual.ManualType == enumManualType.EMS && ManualTool.IsEEmsManualNo(currentManualNo) &&
                     !CustomsFlagTool.AllowEmsEInput(customsFlagStatus))
                 {
-                    CommonTools.SetTextBoxEnable(decHead1, decHead1.txtManualNo, true);
-                    CommonTools.SetTextBoxEnable(decList1, decList1.txtContrItem, true);
-                    CommonTools.SetTextBoxEnable(decList1, decList1.txtGName, true);
-                    CommonTools.SetTextBoxEnable(decList1, decList1.txtGUnit, true);
-                    CommonTools.SetTextBoxEnable(decList1, decList1.txtGQty, true);
+                    CommonTools.SetTextBoxReadOnly(decHead1, decHead1.txtManualNo, true);
+                    CommonTools.SetTextBoxReadOnly(decList1, decList1.txtContrItem, true);
+                    CommonTools.SetTextBoxReadOnly(decList1, decList1.txtGName, true);
+                    CommonTools.SetTextBoxReadOnly(decList1, decList1.txtGUnit, true);
+                    CommonTools.SetTextBoxReadOnly(decList1, decList1.txtGQty, true);
                     AddListReadOnlyField(decList1.txtContrItem);
                     AddListReadOnlyField(decList1.txtGName);
                     AddListReadOnlyField(decList1.txtGUnit);
@@ -106,11 +106,11 @@ namespace TelraLia.SuperPass.DEC.UIControl
                     if (declFromPts()   
                         )
                     {
-                        CommonTools.SetTextBoxEnable(decHead1, decHead1.txtManualNo, true);
-                        CommonTools.SetTextBoxEnable(decList1, decList1.txtContrItem, true);
-                        CommonTools.SetTextBoxEnable(decList1, decList1.txtGName, true);
-                        CommonTools.SetTextBoxEnable(decList1, decList1.txtGUnit, true);
-                        CommonTools.SetTextBoxEnable(decList1, decList1.txtGQty, true);
+                        CommonTools.SetTextBoxReadOnly(decHead1, decHead1.txtManualNo, true);
+                        CommonTools.SetTextBoxReadOnly(decList1, decList1.txtContrItem, true);
+                        CommonTools.SetTextBoxReadOnly(decList1, decList1.txtGName, true);
+                        CommonTools.SetTextBoxReadOnly(decList1, decList1.txtGUnit, true);
+                        CommonTools.SetTextBoxReadOnly(decList1, decList1.txtGQty, true);
                         AddListReadOnlyField(decList1.txtContrItem);
                         AddListReadOnlyField(decList1.txtGName);
                         AddListReadOnlyField(decList1.txtGUnit);
@@ -124,8 +124,8 @@ namespace TelraLia.SuperPass.DEC.UIControl
                     if (currentManualNo[0] == 'Z')
                     {
 
-                        CommonTools.SetTextBoxEnable(decList1, decList1.txtContrItem, true);
-                        CommonTools.SetTextBoxEnable(decList1, decList1.txtCodeTS, true);
+                        CommonTools.SetTextBoxReadOnly(decList1, decList1.txtContrItem, true);
+                        CommonTools.SetTextBoxReadOnly(decList1, decList1.txtCodeTS, true);
                         AddListReadOnlyField(decList1.txtContrItem);
                         AddListReadOnlyField(decList1.txtCodeTS);
                         switchRedList(false);
@@ -191,7 +191,7 @@ namespace TelraLia.SuperPass.DEC.UIControl
                 InitBeforeReadManual();  //重置当前备案类型对象
                 SetListEnable(true);
                 // 备案序号可编辑
-                CommonTools.SetTextBoxEnable(decList1, decList1.txtContrItem, true);
+                CommonTools.SetTextBoxReadOnly(decList1, decList1.txtContrItem, true);
                 AddListReadOnlyField(decList1.txtContrItem);
                 // After the list is cleared, goods numbering restarts at 1.
                 decList1.txtGNo.Text = "1";
@@ -284,9 +284,9 @@ namespace TelraLia.SuperPass.DEC.UIControl
         /// </summary>
         protected void switchRedList(bool flag)
         {
-            CommonTools.SetTextBoxEnable(decList1, decList1.txtGName, !flag);
-            CommonTools.SetTextBoxEnable(decList1, decList1.txtGModel, !flag);
-            CommonTools.SetTextBoxEnable(decList1, decList1.txtGUnit, !flag);
+            CommonTools.SetTextBoxReadOnly(decList1, decList1.txtGName, !flag);
+            CommonTools.SetTextBoxReadOnly(decList1, decList1.txtGModel, !flag);
+            CommonTools.SetTextBoxReadOnly(decList1, decList1.txtGUnit, !flag);
             if (flag)
             {
                 RemoveListReadOnlyField(decList1.txtGName);
@@ -305,7 +305,7 @@ namespace TelraLia.SuperPass.DEC.UIControl
             {
                 // A standard-declaration model is edited through its own element logic, so it is
                 // forced back with OperType None whatever the flag was.
-                CommonTools.SetTextBoxEnable(decList1, decList1.txtGModel, true);
+                CommonTools.SetTextBoxReadOnly(decList1, decList1.txtGModel, true);
                 decList1.txtGModel.OperType = ProductElementOperType.None;
                 AddListReadOnlyField(decList1.txtGModel);
             }
@@ -399,11 +399,11 @@ namespace TelraLia.SuperPass.DEC.UIControl
             // ratio already entered.
             if (decHead1.txtTradeMode.Code == "0715")
             {
-                CommonTools.SetTextBoxEnable(decHead1, decHead1.txtInRatio, false);
+                CommonTools.SetTextBoxReadOnly(decHead1, decHead1.txtInRatio, false);
             }
             else
             {
-                CommonTools.SetTextBoxEnable(decHead1, decHead1.txtInRatio, true);
+                CommonTools.SetTextBoxReadOnly(decHead1, decHead1.txtInRatio, true);
                 decHead1.txtInRatio.Text = string.Empty;
             }
 
@@ -424,11 +424,11 @@ namespace TelraLia.SuperPass.DEC.UIControl
         {
             if (decHead1.txtTradeMode.Code == "0715")  //暂存
             {
-                CommonTools.SetTextBoxEnable(decHead1, decHead1.txtInRatio, false);
+                CommonTools.SetTextBoxReadOnly(decHead1, decHead1.txtInRatio, false);
             }
             else
             {
-                CommonTools.SetTextBoxEnable(decHead1, decHead1.txtInRatio, true);
+                CommonTools.SetTextBoxReadOnly(decHead1, decHead1.txtInRatio, true);
                 decHead1.txtInRatio.Text = string.Empty;
             }
 
@@ -667,7 +667,7 @@ namespace TelraLia.SuperPass.DEC.UIControl
                                 // as "no saved data": the number is used as the entry id for a new
                                 // declaration.
                                 decHead1.txtEntryId.Text = decHead1.txtPreEntryId.Text;
-                                CommonTools.SetTextBoxEnable(decHead1, decHead1.txtPreEntryId, true);
+                                CommonTools.SetTextBoxReadOnly(decHead1, decHead1.txtPreEntryId, true);
                             }
                             else
                             {
@@ -702,7 +702,7 @@ namespace TelraLia.SuperPass.DEC.UIControl
                         {
                             decHead1.txtEntryId.Text = decHead1.txtPreEntryId.Text;
 
-                            CommonTools.SetTextBoxEnable(decHead1, decHead1.txtPreEntryId, true);
+                            CommonTools.SetTextBoxReadOnly(decHead1, decHead1.txtPreEntryId, true);
 
                         }
                         else
@@ -781,14 +781,14 @@ namespace TelraLia.SuperPass.DEC.UIControl
                 // integer digits. Any other code leaves the earlier limits in place.
                 case "1":
                     decHead1.txtOtherCurr.Code = "";
-                    CommonTools.SetTextBoxEnable(decHead1, decHead1.txtOtherCurr, true);
+                    CommonTools.SetTextBoxReadOnly(decHead1, decHead1.txtOtherCurr, true);
                     AddHeadReadOnlyField(decHead1.txtOtherCurr);
                     decHead1.txtOtherRate.DecLength = 4;
                     decHead1.txtOtherRate.IntLength = 2;
                     decHead1.txtOtherRate.ScaleValue = 1;
                     break;
                 case "3":
-                    CommonTools.SetTextBoxEnable(decHead1, decHead1.txtOtherCurr, false);
+                    CommonTools.SetTextBoxReadOnly(decHead1, decHead1.txtOtherCurr, false);
                     RemoveHeadReadOnlyField(decHead1.txtOtherCurr);
                     decHead1.txtOtherRate.DecLength = 4;
                     decHead1.txtOtherRate.IntLength = 12;
@@ -813,14 +813,14 @@ namespace TelraLia.SuperPass.DEC.UIControl
                 // 12, each with 4 decimals.
                 case "1":
                     decHead1.txtInsurCurr.Code = "";
-                    CommonTools.SetTextBoxEnable(decHead1, decHead1.txtInsurCurr, true);
+                    CommonTools.SetTextBoxReadOnly(decHead1, decHead1.txtInsurCurr, true);
                     AddHeadReadOnlyField(decHead1.txtInsurCurr);
                     decHead1.txtInsureRate.DecLength = 4;
                     decHead1.txtInsureRate.IntLength = 2;
                     decHead1.txtInsureRate.ScaleValue = 1;
                     break;
                 case "3":
-                    CommonTools.SetTextBoxEnable(decHead1, decHead1.txtInsurCurr, false);
+                    CommonTools.SetTextBoxReadOnly(decHead1, decHead1.txtInsurCurr, false);
                     RemoveHeadReadOnlyField(decHead1.txtInsurCurr);
                     decHead1.txtInsureRate.DecLength = 4;
                     decHead1.txtInsureRate.IntLength = 12;

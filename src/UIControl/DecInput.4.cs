@@ -33,21 +33,21 @@ namespace TelraLia.SuperPass.DEC.UIControl
                     // Mark "1" clears the currency code before adding the field to the head
                     // read-only list, so no stale currency stays with it.
                     this.decHead1.txtFeeCurr.Code = "";
-                    CommonTools.SetTextBoxEnable(this.decHead1, this.decHead1.txtFeeCurr, true);
+                    CommonTools.SetTextBoxReadOnly(this.decHead1, this.decHead1.txtFeeCurr, true);
                     this.AddHeadReadOnlyField(this.decHead1.txtFeeCurr);
                     this.decHead1.txtFeeRate.DecLength = 4;
                     this.decHead1.txtFeeRate.IntLength = 2;
                     this.decHead1.txtFeeRate.ScaleValue = 1;
                     break;
                 case "2":
-                    CommonTools.SetTextBoxEnable(this.decHead1, this.decHead1.txtFeeCurr, false);
+                    CommonTools.SetTextBoxReadOnly(this.decHead1, this.decHead1.txtFeeCurr, false);
                     this.RemoveHeadReadOnlyField(this.decHead1.txtFeeCurr);
                     this.decHead1.txtFeeRate.DecLength = 4;
                     this.decHead1.txtFeeRate.IntLength = 10;
                     this.decHead1.txtFeeRate.ScaleValue = 1;
                     break;
                 case "3":
-                    CommonTools.SetTextBoxEnable(this.decHead1, this.decHead1.txtFeeCurr, false);
+                    CommonTools.SetTextBoxReadOnly(this.decHead1, this.decHead1.txtFeeCurr, false);
                     this.RemoveHeadReadOnlyField(this.decHead1.txtFeeCurr);
                     this.decHead1.txtFeeRate.DecLength = 4;
                     this.decHead1.txtFeeRate.IntLength = 12;
@@ -98,12 +98,12 @@ namespace TelraLia.SuperPass.DEC.UIControl
             if (decHead1.txtFeeMark.Code == "1")
             {
                 this.decHead1.txtFeeCurr.Code = "";
-                CommonTools.SetTextBoxEnable(this.decHead1, this.decHead1.txtFeeCurr, true);
+                CommonTools.SetTextBoxReadOnly(this.decHead1, this.decHead1.txtFeeCurr, true);
             }
             if (decHead1.txtInsurMark.Code == "1")
             {
                 decHead1.txtInsurCurr.Code = "";
-                CommonTools.SetTextBoxEnable(this.decHead1, this.decHead1.txtInsurCurr, true);
+                CommonTools.SetTextBoxReadOnly(this.decHead1, this.decHead1.txtInsurCurr, true);
             }
         }
 
@@ -128,9 +128,9 @@ namespace TelraLia.SuperPass.DEC.UIControl
             {
                 if (this.toolStripButtonSave.Enabled)
                 {
-                    CommonTools.SetTextBoxEnable(this.decHead1, markText, false);
-                    CommonTools.SetTextBoxEnable(this.decHead1, rateText, false);
-                    CommonTools.SetTextBoxEnable(this.decHead1, currText, false);
+                    CommonTools.SetTextBoxReadOnly(this.decHead1, markText, false);
+                    CommonTools.SetTextBoxReadOnly(this.decHead1, rateText, false);
+                    CommonTools.SetTextBoxReadOnly(this.decHead1, currText, false);
                     RemoveHeadReadOnlyField(markText);
                     RemoveHeadReadOnlyField(rateText);
                     RemoveHeadReadOnlyField(currText);
@@ -139,9 +139,9 @@ namespace TelraLia.SuperPass.DEC.UIControl
             }
             else
             {
-                CommonTools.SetTextBoxEnable(this.decHead1, markText, true);
-                CommonTools.SetTextBoxEnable(this.decHead1, rateText, true);
-                CommonTools.SetTextBoxEnable(this.decHead1, currText, true);
+                CommonTools.SetTextBoxReadOnly(this.decHead1, markText, true);
+                CommonTools.SetTextBoxReadOnly(this.decHead1, rateText, true);
+                CommonTools.SetTextBoxReadOnly(this.decHead1, currText, true);
                 AddHeadReadOnlyField(markText);
                 AddHeadReadOnlyField(rateText);
                 AddHeadReadOnlyField(currText);
@@ -277,11 +277,11 @@ namespace TelraLia.SuperPass.DEC.UIControl
             // refreshed on every validation, including when the code did not change.
             if (decHead1.txtCoOwner.Text == string.Empty)
             {
-                CommonTools.SetTextBoxEnable(decHead1, decHead1.txtCoOwner, false);
+                CommonTools.SetTextBoxReadOnly(decHead1, decHead1.txtCoOwner, false);
             }
             else
             {
-                CommonTools.SetTextBoxEnable(decHead1, decHead1.txtCoOwner, true);
+                CommonTools.SetTextBoxReadOnly(decHead1, decHead1.txtCoOwner, true);
             }
 
             lastTradeCode = decHead1.txtTradeCode.Text.Trim();

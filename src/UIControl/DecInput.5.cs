@@ -289,11 +289,11 @@ namespace TelraLia.SuperPass.DEC.UIControl
 			if (string.IsNullOrEmpty(decList1.txtSecondUnit.Code))
 			{
 				decList1.txtSecondQty.Text = "";
-				CommonTools.SetTextBoxEnable(decList1, decList1.txtSecondQty, true);
+				CommonTools.SetTextBoxReadOnly(decList1, decList1.txtSecondQty, true);
 			}
 			else
 			{
-				CommonTools.SetTextBoxEnable(decList1, decList1.txtSecondQty, false);
+				CommonTools.SetTextBoxReadOnly(decList1, decList1.txtSecondQty, false);
 			}
 		}
 
@@ -431,11 +431,11 @@ namespace TelraLia.SuperPass.DEC.UIControl
 				if (string.IsNullOrEmpty(decList1.txtSecondUnit.Code))
 				{
 					decList1.txtSecondQty.Text = "";
-					CommonTools.SetTextBoxEnable(decList1, decList1.txtSecondQty, true);
+					CommonTools.SetTextBoxReadOnly(decList1, decList1.txtSecondQty, true);
 				}
 				else
 				{
-					CommonTools.SetTextBoxEnable(decList1, decList1.txtSecondQty, false);
+					CommonTools.SetTextBoxReadOnly(decList1, decList1.txtSecondQty, false);
 				}
 				if (changed)
 				{
@@ -461,11 +461,11 @@ namespace TelraLia.SuperPass.DEC.UIControl
 				if (string.IsNullOrEmpty(decList1.txtSecondUnit.Code))
 				{
 					decList1.txtSecondQty.Text = "";
-					CommonTools.SetTextBoxEnable(decList1, decList1.txtSecondQty, true);
+					CommonTools.SetTextBoxReadOnly(decList1, decList1.txtSecondQty, true);
 				}
 				else
 				{
-					CommonTools.SetTextBoxEnable(decList1, decList1.txtSecondQty, false);
+					CommonTools.SetTextBoxReadOnly(decList1, decList1.txtSecondQty, false);
 				}
 				if (!decList1.LimitEms && !decList1.LimitPts)
 				{
@@ -477,17 +477,17 @@ namespace TelraLia.SuperPass.DEC.UIControl
 				// else path.
 				if (customsFlagStatus.Length >= 17 && customsFlagStatus[16] == '1' && e.isFromTypeDlg)
 				{
-					CommonTools.SetTextBoxEnable(decList1, decList1.txtGModel, true);
+					CommonTools.SetTextBoxReadOnly(decList1, decList1.txtGModel, true);
 				}
 				else
 				{
-					CommonTools.SetTextBoxEnable(decList1, decList1.txtGModel, false);
+					CommonTools.SetTextBoxReadOnly(decList1, decList1.txtGModel, false);
 				}
 				// Restricted non-classified goods get an empty class mark. Every other result is
 				// marked "*".
 				if (e.classifyMode == ProductClassifyMode.限制使用的非归类商品)
 				{
-					CommonTools.SetTextBoxEnable(decList1, decList1.txtCodeTS, true);//2007-08-29 编码:使这个文本框只读
+					CommonTools.SetTextBoxReadOnly(decList1, decList1.txtCodeTS, true);//2007-08-29 编码:使这个文本框只读
 					decList1.ClassMark = "";	//2007-08-15 编码：分类标记问题
 				}
 				else
@@ -515,22 +515,22 @@ namespace TelraLia.SuperPass.DEC.UIControl
 			if (string.IsNullOrEmpty(decList1.txtSecondUnit.Code))
 			{
 				decList1.txtSecondQty.Text = "";
-				CommonTools.SetTextBoxEnable(decList1, decList1.txtSecondQty, true);
+				CommonTools.SetTextBoxReadOnly(decList1, decList1.txtSecondQty, true);
 			}
 			else
 			{
-				CommonTools.SetTextBoxEnable(decList1, decList1.txtSecondQty, false);
+				CommonTools.SetTextBoxReadOnly(decList1, decList1.txtSecondQty, false);
 			}
 			ArrayList listTemp = new ArrayList();
 			listTemp.Add(decList1.txtGModel.Name);
 			if (customsFlagStatus.Length >= 17 && customsFlagStatus[16] == '1' && e.isFromTypeDlg)
 			{				
-				CommonTools.SetTextBoxEnable(decList1, decList1.txtGModel, true);				
+				CommonTools.SetTextBoxReadOnly(decList1, decList1.txtGModel, true);				
 				decList1.txtGQty.Focus();
 			}
 			else
 			{
-				CommonTools.SetTextBoxEnable(decList1, decList1.txtGModel, false);				
+				CommonTools.SetTextBoxReadOnly(decList1, decList1.txtGModel, false);				
 				decList1.txtGModel.Focus();
 			}
 			listTemp.Clear();
@@ -555,7 +555,7 @@ namespace TelraLia.SuperPass.DEC.UIControl
 				return;
 			if (decList1.txtCodeTS.ReadOnly || !decList1.txtCodeTS.Enabled)
 			{
-				CommonTools.SetTextBoxEnable(decList1, decList1.txtCodeTS, false);
+				CommonTools.SetTextBoxReadOnly(decList1, decList1.txtCodeTS, false);
 				decList1.txtCodeTS.Focus();
 			}
 			else if (decList1.txtCodeTS.Text.Trim() == "")
@@ -643,7 +643,7 @@ namespace TelraLia.SuperPass.DEC.UIControl
 			decList1.txtGNo.Text = System.Convert.ToString(decList1.gridViewList.Rows.Count + 1);//序号自动加1
 			SetDecListDefault();
 			AddListReadOnlyField(decList1.txtCodeTS);
-			CommonTools.SetTextBoxEnable(decList1, decList1.txtCodeTS, true);//删除之后这个文本框只读
+			CommonTools.SetTextBoxReadOnly(decList1, decList1.txtCodeTS, true);//删除之后这个文本框只读
 			lastContrItem = lastGQty = lastDecTotal = "";
 		}
 		/// <summary>

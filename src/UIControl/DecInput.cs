@@ -583,7 +583,7 @@ namespace TelraLia.SuperPass.DEC.UIControl
 			}
 			else if (dataSource == "67") //设置ID NO
 			{
-                CommonTools.SetTextBoxEnable(this.decFree1, this.decFree1.txtRelId, true);
+                CommonTools.SetTextBoxReadOnly(this.decFree1, this.decFree1.txtRelId, true);
 				this.toolStripButtonCopy.Enabled   = false;
 				this.toolStripButtonUpload.Enabled = false;
 				this.toolStripButtonDelete.Enabled = false;
@@ -595,9 +595,9 @@ namespace TelraLia.SuperPass.DEC.UIControl
             // explicitly re-enabled, and all goods lines are locked.
             if (ieFlag == "I" && message.DecHead.CutMode=="419")
             {
-                CommonTools.SetTextBoxEnable(this.decHead1, this.decHead1.txtManualNo, true);
-                CommonTools.SetTextBoxEnable(this.decHead1, this.decHead1.txtCutMode, true);
-                CommonTools.SetTextBoxEnable(this.decHead1, this.decHead1.txtTradeMode, true);
+                CommonTools.SetTextBoxReadOnly(this.decHead1, this.decHead1.txtManualNo, true);
+                CommonTools.SetTextBoxReadOnly(this.decHead1, this.decHead1.txtCutMode, true);
+                CommonTools.SetTextBoxReadOnly(this.decHead1, this.decHead1.txtTradeMode, true);
                 this.decList1.SetNotEditable();
             }
 			#endregion
@@ -796,9 +796,9 @@ namespace TelraLia.SuperPass.DEC.UIControl
 
 			#region  表头货主单位与十位编码、货主地区与十位编码前5位地区联动
 			if(this.decHead1.txtCoOwner.Text == string.Empty)
-				CommonTools.SetTextBoxEnable(this.decHead1, this.decHead1.txtCoOwner, false);
+				CommonTools.SetTextBoxReadOnly(this.decHead1, this.decHead1.txtCoOwner, false);
 			else
-				CommonTools.SetTextBoxEnable(this.decHead1, this.decHead1.txtCoOwner, true);
+				CommonTools.SetTextBoxReadOnly(this.decHead1, this.decHead1.txtCoOwner, true);
 
 			if(this.decHead1.txtOwnerCode.TextLength > 5 )
 			{
@@ -869,14 +869,14 @@ namespace TelraLia.SuperPass.DEC.UIControl
 					// starting with "31" re-enables it.
 					if (this.customsFlagStatus.Substring(0, 1) == "1" || this.decHead1.txtPreEntryId.Text != string.Empty)
 					{
-						CommonTools.SetTextBoxEnable(this.decHead1, this.decHead1.txtPreEntryId, true);
+						CommonTools.SetTextBoxReadOnly(this.decHead1, this.decHead1.txtPreEntryId, true);
 					}
 					else
 					{
-						CommonTools.SetTextBoxEnable(this.decHead1, this.decHead1.txtPreEntryId, false);
+						CommonTools.SetTextBoxReadOnly(this.decHead1, this.decHead1.txtPreEntryId, false);
                         if (this.MasterCustoms != null && this.MasterCustoms.Length==4)
                         {
-                            if (this.MasterCustoms.Substring(0, 2) == "31") CommonTools.SetTextBoxEnable(this.decHead1, this.decHead1.txtPreEntryId, true);
+                            if (this.MasterCustoms.Substring(0, 2) == "31") CommonTools.SetTextBoxReadOnly(this.decHead1, this.decHead1.txtPreEntryId, true);
                         }
 					}
 				}
@@ -890,11 +890,11 @@ namespace TelraLia.SuperPass.DEC.UIControl
 				if (string.IsNullOrEmpty(this.decList1.txtSecondUnit.Code))
 				{
 					this.decList1.txtSecondQty.Text = "";
-					CommonTools.SetTextBoxEnable(this.decList1, this.decList1.txtSecondQty, true);
+					CommonTools.SetTextBoxReadOnly(this.decList1, this.decList1.txtSecondQty, true);
 				}
 				else
 				{
-					CommonTools.SetTextBoxEnable(this.decList1, this.decList1.txtSecondQty, false);
+					CommonTools.SetTextBoxReadOnly(this.decList1, this.decList1.txtSecondQty, false);
 				}
 				#endregion
 			}
@@ -952,7 +952,7 @@ namespace TelraLia.SuperPass.DEC.UIControl
 			if (enable)
 			{
 				this.decFree1.SetAllowInputTextbox();
-                CommonTools.SetTextBoxEnable(this.decFree1, this.decFree1.txtDecNo, enable);
+                CommonTools.SetTextBoxReadOnly(this.decFree1, this.decFree1.txtDecNo, enable);
 			}
 			else
 			{

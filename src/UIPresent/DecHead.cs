@@ -49,7 +49,7 @@ namespace TelraLia.SuperPass.DEC.UIPresent
                     lblPayWay.Text = "征税比例";
                     txtInRatio.Visible = true;
                     txtInRatio.TabStop = true;
-                    CommonTools.SetTextBoxEnable(this, this.txtInRatio, false);
+                    CommonTools.SetTextBoxReadOnly(this, this.txtInRatio, false);
                     // The same location and width are set in the export branch for txtPayWay, so
                     // whichever box is shown fills the same spot.
                     txtInRatio.Location = new Point(551, 140);
@@ -59,7 +59,7 @@ namespace TelraLia.SuperPass.DEC.UIPresent
                     txtPayWay.TabStop = false;
                     // Each branch passes the opposite enable flag for the two boxes, so switching
                     // modes always resets both.
-                    CommonTools.SetTextBoxEnable(this, this.txtPayWay, true);
+                    CommonTools.SetTextBoxReadOnly(this, this.txtPayWay, true);
                 }
                 else
                 {
@@ -79,11 +79,11 @@ namespace TelraLia.SuperPass.DEC.UIPresent
                     lblPayWay.Text = "结汇方式";
                     txtInRatio.Visible = false;
                     txtInRatio.TabStop = false;
-                    CommonTools.SetTextBoxEnable(this, this.txtInRatio, true);
+                    CommonTools.SetTextBoxReadOnly(this, this.txtInRatio, true);
 
                     txtPayWay.Visible = true;
                     txtPayWay.TabStop = true;
-                    CommonTools.SetTextBoxEnable(this, this.txtPayWay, false);
+                    CommonTools.SetTextBoxReadOnly(this, this.txtPayWay, false);
                     txtPayWay.Location = new Point(551, 140);
                     txtPayWay.Width = 91;
                 }

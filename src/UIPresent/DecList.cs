@@ -152,7 +152,7 @@ namespace TelraLia.SuperPass.DEC.UIPresent
         /// </summary>
         private void ToolStripMenuItemClassify_Click(object sender, EventArgs e)
         {
-            CommonTools.SetTextBoxEnable(this, this.txtCodeTS, false);
+            CommonTools.SetTextBoxReadOnly(this, this.txtCodeTS, false);
             this.txtCodeTS.Focus();
         }
         #endregion
