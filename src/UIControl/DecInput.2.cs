@@ -35,7 +35,7 @@ namespace TelraLia.SuperPass.DEC.UIControl
             // re-checked and no field or button changes.
             if (!toolStripButtonSave.Enabled)
                 return;
-            string strCustomFlagCustomSysFlag = string.Empty;
+            string errMsg = string.Empty;
             if (string.IsNullOrEmpty(MasterCustoms))
             {
                 customsFlagStatus = "";
@@ -55,7 +55,7 @@ namespace TelraLia.SuperPass.DEC.UIControl
 
                 // The ref string is not read after the call; the flags come from the returned
                 // entity.
-                customInfo = ParaServices.GetCustomInfo(this.MasterCustoms, ref strCustomFlagCustomSysFlag);
+                customInfo = ParaServices.GetCustomInfo(this.MasterCustoms, ref errMsg);
 
                 if (customInfo != null)
                 {
@@ -260,7 +260,7 @@ namespace TelraLia.SuperPass.DEC.UIControl
             // value, so clearing an already empty box does not reset the form.
             if (this.lastCustoms == this.MasterCustoms || (string.IsNullOrEmpty(this.lastCustoms) && string.IsNullOrEmpty(this.MasterCustoms)))
                 return;
-            string strCustomFlagCustomSysFlag = string.Empty;
+            string errMsg = string.Empty;
             if (string.IsNullOrEmpty(MasterCustoms))
             {
                 customsFlagStatus = "";
@@ -284,7 +284,7 @@ namespace TelraLia.SuperPass.DEC.UIControl
                 customsFlagStatus = "";
                 customsSystemFlag = "";
                 CustomInfoEntity customInfo;                
-                customInfo = ParaServices.GetCustomInfo(this.MasterCustoms, ref strCustomFlagCustomSysFlag);
+                customInfo = ParaServices.GetCustomInfo(this.MasterCustoms, ref errMsg);
                 
                 if (customInfo != null)
                 {
@@ -699,8 +699,8 @@ namespace TelraLia.SuperPass.DEC.UIControl
 				try
 				{
 
-					double i = double.Parse( decHead1.txtFeeRate.Text );
-					if( decHead1.txtFeeMark.Code == "1"&&i>50)
+					double rate = double.Parse( decHead1.txtFeeRate.Text );
+					if( decHead1.txtFeeMark.Code == "1"&&rate>50)
 					{
 						decHead1.txtFeeRate.State = ControlState.Error;
 						CommonTools.Beep();
@@ -720,8 +720,8 @@ namespace TelraLia.SuperPass.DEC.UIControl
 			{
 				try
 				{
-					double i = System.Convert.ToDouble(decHead1.txtOtherRate.Text);
-					if (decHead1.txtOtherMark.Code == "1"&&i > 50)
+					double rate = System.Convert.ToDouble(decHead1.txtOtherRate.Text);
+					if (decHead1.txtOtherMark.Code == "1"&&rate > 50)
 					{
 						decHead1.txtOtherRate.State = ControlState.Error;
 						CommonTools.Beep();
@@ -744,8 +744,8 @@ namespace TelraLia.SuperPass.DEC.UIControl
 			{
 				try
 				{
-					double i= double.Parse(decHead1.txtInsureRate.Text);
-					if( decHead1.txtInsurMark.Code == "1"&&i > 1)
+					double rate= double.Parse(decHead1.txtInsureRate.Text);
+					if( decHead1.txtInsurMark.Code == "1"&&rate > 1)
 					{
 						decHead1.txtInsureRate.State = ControlState.Error;
 						CommonTools.Beep();

@@ -672,23 +672,23 @@ namespace TelraLia.SuperPass.DEC.UIControl
                             else
                             {
                                 //避免从强单调用转关单
-                                enumSystemType tp = (enumSystemType)Enum.Parse(typeof(enumSystemType), decMessage.DecHead.DeclTrnRel);
+                                enumSystemType savedSystemType = (enumSystemType)Enum.Parse(typeof(enumSystemType), decMessage.DecHead.DeclTrnRel);
                                 //避免从报关单界面调出一次报关单和两次报关单
-                                enumDecType tp1 = (enumDecType)Enum.Parse(typeof(enumDecType), decMessage.DecHead.Type);
-                                string transFlag = decMessage.DecHead.IEFlag;
+                                enumDecType savedDecType = (enumDecType)Enum.Parse(typeof(enumDecType), decMessage.DecHead.Type);
+                                string savedIeFlag = decMessage.DecHead.IEFlag;
                                 //增加报关单类型判断,避免从普通报关单界面调出二次报关单
                                 string bizName;
                                 // A saved declaration is loaded only if it belongs to this form's
                                 // own form id. Otherwise the number is cleared so it cannot be
                                 // saved here under the wrong type.
-                                if (getObjectId() == getObjectIdByParams(transFlag, tp1, tp, decMessage, out bizName))
+                                if (getObjectId() == getObjectIdByParams(savedIeFlag, savedDecType, savedSystemType, decMessage, out bizName))
                                 {
                                     // The form is cleared before binding, so fields missing from
                                     // the saved declaration do not keep earlier values.
                                     New_2_ClearUserControl_Optional();
                                     BindData(decMessage);
                                     //针对于临时注册进行特殊处理
-                                    IsChannelRegister(decMessage);
+                                    CheckChannelRegister(decMessage);
                                 }
                                 else
                                 {
@@ -728,10 +728,10 @@ namespace TelraLia.SuperPass.DEC.UIControl
             if (e.KeyCode == Keys.Return || e.KeyCode == Keys.Tab || e.KeyCode == Keys.Down)
             {
 
-                string orgCode = decHead1.txtTradeMode.Code;
+                string tradeMode = decHead1.txtTradeMode.Code;
                 // Trade modes 0255 and 0654 jump to the free-text section instead of the goods
                 // list.
-                if (orgCode == "0255" || orgCode == "0654")
+                if (tradeMode == "0255" || tradeMode == "0654")
                 {
                     decFree1.txtRelId.Focus();
                 }

@@ -69,32 +69,32 @@ namespace TelraLia.SuperPass.DEC.UIControl
         #region 成交方式控件处理
         void txtTransMode_SelectIndexChanged(object sender, CodeSelectChangeEventArgs args)
         {
-            string id = decHead1.txtTransMode.Text;
+            string transMode = decHead1.txtTransMode.Text;
             // The pairing depends on the import/export flag. CIF on import and FOB on export send
             // false for both freight and insurance. The mirrored C&I / C&F pairs send false for
             // one of the two. Any other term sends true for both.
-            if (id == "CIF" && ieFlag == "I" || id == "FOB" && ieFlag == "E")
+            if (transMode == "CIF" && ieFlag == "I" || transMode == "FOB" && ieFlag == "E")
             {
-                Trans("FEE", false);
-                Trans("INSUR", false);
+                SetChargeFieldsEditable("FEE", false);
+                SetChargeFieldsEditable("INSUR", false);
             }
-            else if (id == "C&I" && ieFlag == "I" || id == "C&F" && ieFlag == "E")
+            else if (transMode == "C&I" && ieFlag == "I" || transMode == "C&F" && ieFlag == "E")
             {
-                Trans("FEE", true);
-                Trans("INSUR", false);
+                SetChargeFieldsEditable("FEE", true);
+                SetChargeFieldsEditable("INSUR", false);
             }
-            else if (id == "C&F" && ieFlag == "I" || id == "C&I" && ieFlag == "E")
+            else if (transMode == "C&F" && ieFlag == "I" || transMode == "C&I" && ieFlag == "E")
             {
-                Trans("FEE", false);
-                Trans("INSUR", true);
+                SetChargeFieldsEditable("FEE", false);
+                SetChargeFieldsEditable("INSUR", true);
             }
             else
             {
-                Trans("FEE", true);
-                Trans("INSUR", true);
+                SetChargeFieldsEditable("FEE", true);
+                SetChargeFieldsEditable("INSUR", true);
             }
             // A freight or insurance mark of "1" forces its currency field to be cleared and
-            // locked after Trans has run, whatever Trans did to it.
+            // locked after SetChargeFieldsEditable has run, whatever it did to it.
             if (decHead1.txtFeeMark.Code == "1")
             {
                 this.decHead1.txtFeeCurr.Code = "";
@@ -107,7 +107,7 @@ namespace TelraLia.SuperPass.DEC.UIControl
             }
         }
 
-        private void Trans(string type, bool flag)
+        private void SetChargeFieldsEditable(string type, bool editable)
         {
             SpCodeTextBox markText = decHead1.txtFeeMark;
             SpScaleTextBox rateText = decHead1.txtFeeRate;
@@ -124,7 +124,7 @@ namespace TelraLia.SuperPass.DEC.UIControl
             // On true, the fields are touched only while saving is allowed, and their values are
             // kept. On false, the fields are added to the head read-only list and their mark, rate
             // and currency values are wiped.
-            if (flag)
+            if (editable)
             {
                 if (this.toolStripButtonSave.Enabled)
                 {
@@ -496,14 +496,14 @@ namespace TelraLia.SuperPass.DEC.UIControl
                 return;
             }
 
-            //保存表头号
-            string headNo = decList1.txtGNo.Text;
+            //保存商品序号
+            string gNo = decList1.txtGNo.Text;
 
             //清除界面数据
             decList1.ClearList();
 
-            //还原表头号
-            decList1.txtGNo.Text = headNo;
+            //还原商品序号
+            decList1.txtGNo.Text = gNo;
 
             //设置表体默认值
             SetDecListDefault();
@@ -541,12 +541,12 @@ namespace TelraLia.SuperPass.DEC.UIControl
         /// </summary>
         private bool CheckG_NOValid(string g_no, out string ErrMsg)
         {
-            bool Successed = true;
+            bool succeeded = true;
             ErrMsg = string.Empty;
             #region other var
             string CertCode = string.Empty;
             TelraLia.SuperPass.PubService.Ref.Entity.DstImgType[] DstImgs = null;
-            DecLicenseType m_DecLicense;
+            DecLicenseType license;
             string strData;
             int icount;
             string strGoodsNo;
@@ -555,10 +555,10 @@ namespace TelraLia.SuperPass.DEC.UIControl
             // with the same code are ignored.
             foreach (object o in decDocu1.bindingSourceDecLicense.List)
             {
-                m_DecLicense = (DecLicenseType)o;
-                if (m_DecLicense.DocuCode.ToUpper() == "C")
+                license = (DecLicenseType)o;
+                if (license.DocuCode.ToUpper() == "C")
                 {
-                    CertCode = m_DecLicense.CertCode;
+                    CertCode = license.CertCode;
                     break;
                 }
             }
@@ -572,12 +572,12 @@ namespace TelraLia.SuperPass.DEC.UIControl
                 DstImgs = TelraLia.SuperPass.PubService.Ref.DstServices.GetDstImgEntityData("Dec", CertCode, 0, ref ErrMsg);
                 if (DstImgs == null && ErrMsg != string.Empty)
                 {
-                    Successed = false;
+                    succeeded = false;
                 }
                 else if (DstImgs == null)
                 {
                     ErrMsg = "没有取到加工贸易内销征税联系单表体数据!";
-                    Successed = false;
+                    succeeded = false;
                 }
                 else
                 {
@@ -601,13 +601,13 @@ namespace TelraLia.SuperPass.DEC.UIControl
                             if (strData.IndexOf("#" + g_no + "#") < 0)
                             {
                                 ErrMsg = "表体备案序号" + g_no + "不是加工贸易内销征税联系单内数据";
-                                Successed = false;
+                                succeeded = false;
                             }
                         }
                     }
                 }
             }
-            return Successed;
+            return succeeded;
         }
         #endregion
         #region 表体快捷菜单处理

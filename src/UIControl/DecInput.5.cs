@@ -597,11 +597,9 @@ namespace TelraLia.SuperPass.DEC.UIControl
 					// collection while a foreach runs over it throws InvalidOperationException.
 					foreach (TrnContaGoodsType item in TrnContaGoods)
 					{
-						TrnContaGoodsType trnContaGoodTyper = item as TrnContaGoodsType;
-
-						if (trnContaGoodTyper.GNo == current.GNo)
+						if (item.GNo == current.GNo)
 						{
-							trnContaGoodsList.Add(trnContaGoodTyper);
+							trnContaGoodsList.Add(item);
 						}
 					}
 
@@ -621,12 +619,11 @@ namespace TelraLia.SuperPass.DEC.UIControl
 			foreach (DecListItemType item in decList1.bindingSourceDecList.List)
 			{
 				// This inner scan compares against item.GNo while it still holds the old number.
-				foreach (TrnContaGoodsType temp in TrnContaGoods)
+				foreach (TrnContaGoodsType contaGoods in TrnContaGoods)
 				{
-					TrnContaGoodsType trnContaGoodTyper = temp as TrnContaGoodsType;
-					if (trnContaGoodTyper.GNo == item.GNo)
+					if (contaGoods.GNo == item.GNo)
 					{
-						trnContaGoodTyper.GNo = i.ToString();
+						contaGoods.GNo = i.ToString();
 					}
 				}
 

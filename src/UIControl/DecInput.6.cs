@@ -585,21 +585,21 @@ namespace TelraLia.SuperPass.DEC.UIControl
             DecLicenseType obj = null;
             if (this.decDocu1.gridViewDocu.SelectedRows.Count > 0)
             {
-                DecLicenseType newobj = this.decDocu1.bindingSourceDecLicense.Current as DecLicenseType;
+                DecLicenseType current = this.decDocu1.bindingSourceDecLicense.Current as DecLicenseType;
                 foreach (object c in this.decDocu1.bindingSourceDecLicense.List)
                 {
                     DecLicenseType old = (DecLicenseType)c;
-                    if (old != newobj)
+                    if (old != current)
                     {
                         if (old.DocuCode == doc.DocuCode)
                         {
                             this.MessageHandler.Warning("随附单证代码不可重复");
                             return;
                         }
-                        // This pair check uses the row's stored code (newobj), not the newly typed
+                        // This pair check uses the row's stored code (current), not the newly typed
                         // code, so changing a row to A or B is only caught by the inner loop
                         // below.
-                        if ((newobj.DocuCode == "A" && old.DocuCode == "B") || (newobj.DocuCode == "B" && old.DocuCode == "A"))
+                        if ((current.DocuCode == "A" && old.DocuCode == "B") || (current.DocuCode == "B" && old.DocuCode == "A"))
                         {
                             this.MessageHandler.Warning("不能同时录入A证和B证");
                             return;
@@ -607,7 +607,7 @@ namespace TelraLia.SuperPass.DEC.UIControl
                     }
                     else
                     {
-                        if (old == newobj)
+                        if (old == current)
                         {
                             // Rescans the whole list for the typed code, ignoring the row being
                             // edited. The scan stops at the edited row when its code is unchanged,
@@ -640,8 +640,8 @@ namespace TelraLia.SuperPass.DEC.UIControl
                 }
                 // Writes the box values, not doc. A blank certificate number set to "NA" in the
                 // temp item is therefore not carried over when editing.
-                newobj.DocuCode = this.decDocu1.txtDocuCode.Code;
-                newobj.CertCode = this.decDocu1.txtCertCode.Text;
+                current.DocuCode = this.decDocu1.txtDocuCode.Code;
+                current.CertCode = this.decDocu1.txtCertCode.Text;
 
                 this.decDocu1.bindingSourceDecLicense.ResetCurrentItem();
             }
@@ -755,11 +755,11 @@ namespace TelraLia.SuperPass.DEC.UIControl
 				e.ListChangedType == System.ComponentModel.ListChangedType.ItemDeleted ||
                 e.ListChangedType == System.ComponentModel.ListChangedType.ItemChanged)
 			{
-                this.CalculateDocuNum();
+                this.JoinDocuCodes();
 			}
 		}
 
-		private void CalculateDocuNum()
+		private void JoinDocuCodes()
 		{
 			// Joins all document codes in list order into one string. For example, codes A, B and
 			// E give "ABE", and an empty list gives "".

@@ -679,9 +679,9 @@ using TelraLia.SuperPass.PubService.Ref.Entity;
             }
             if (dt != null)
             {
-                LimitedTrnGoods clg = new LimitedTrnGoods(dt);
+                LimitedTrnGoods dialog = new LimitedTrnGoods(dt);
                 // Only OK continues. Cancelling returns true, which blocks the declaration.
-                if (clg.ShowDialog(this) == DialogResult.OK)
+                if (dialog.ShowDialog(this) == DialogResult.OK)
                 {
                     return false;
                 }
@@ -797,7 +797,7 @@ using TelraLia.SuperPass.PubService.Ref.Entity;
             // number. If there are several, the last "c" licence wins.
             if (decHead1.txtTradeMode.Code.Length > 0 && decHead1.txtTradeMode.State != ControlState.UnChanged)
             {
-                bool ct = false;
+                bool isNeedCheck = false;
                 if (decHead1.txtTradeMode.Code.Length > 0 && decHead1.txtTradeMode.State != ControlState.UnChanged)
                 {
                     switch (decHead1.txtTradeMode.Code)
@@ -811,16 +811,16 @@ using TelraLia.SuperPass.PubService.Ref.Entity;
                         case "0644":
                         case "0844":
                         case "0845":
-                            ct = true;
+                            isNeedCheck = true;
                             break;
                         default:
-                            ct = false;
+                            isNeedCheck = false;
                             break;
                     }
                 }
                 else
                 {
-                    ct = false;
+                    isNeedCheck = false;
                 }
 
 
@@ -829,7 +829,7 @@ using TelraLia.SuperPass.PubService.Ref.Entity;
                 {
                     if (dlt.DocuCode == "c") contrlistno = dlt.CertCode;
                 }
-                if (ct && contrlistno != "")
+                if (isNeedCheck && contrlistno != "")
                 {
 
                     DstHeadType dst = DstServices.GetDstHeadEntityData("Dec", contrlistno, ref msg);
@@ -881,9 +881,9 @@ using TelraLia.SuperPass.PubService.Ref.Entity;
                     }
 
                     List<DecListItemType> declist = new List<DecListItemType>();
-                    foreach (DecListItemType myList in decList1.bindingSourceDecList.List)
+                    foreach (DecListItemType listItem in decList1.bindingSourceDecList.List)
                     {
-                        declist.Add(myList);
+                        declist.Add(listItem);
                     }
                     //报关单表体数据合法性检查，表体备考必须在征税联系单内
                     if (!CheckListValid(dstList, declist.ToArray(), out msg))
@@ -934,11 +934,11 @@ using TelraLia.SuperPass.PubService.Ref.Entity;
                     {
                         try
                         {
-                            GetTruckResponse gtr = TruckServices.GetTruckEntityData("Dec", strTrafName, ref msg);
-                            if (gtr != null)
+                            GetTruckResponse truck = TruckServices.GetTruckEntityData("Dec", strTrafName, ref msg);
+                            if (truck != null)
                             {
                                 //获取完整的运输工具名称
-                                decHead1.txtTrafName.Text = gtr.TruckVe.VeName;
+                                decHead1.txtTrafName.Text = truck.TruckVe.VeName;
                             }
                         }
                         catch (Exception)
@@ -965,13 +965,13 @@ using TelraLia.SuperPass.PubService.Ref.Entity;
                         if ("ABCD".Contains(prefix))
                         {
                             ManualDecChooseForm chooseformDlg = new ManualDecChooseForm(decHead1.txtTrafName.Text);
-                            bool isvisible = false;
+                            bool isFixedChoice = false;
 
                             if (dataSource == "45")
                             {
-                                isvisible = true;
+                                isFixedChoice = true;
                             }
-                            if (isvisible)
+                            if (isFixedChoice)
                             {
                                 chooseformDlg.groupBox1.Width = 613;
                                 chooseformDlg.Width = 646;
@@ -986,7 +986,7 @@ using TelraLia.SuperPass.PubService.Ref.Entity;
                                 chooseformDlg.buttonOK.Focus();
                             }
                             chooseformDlg.ShowDialog();
-                            if (!isvisible)
+                            if (!isFixedChoice)
                             {
                                 decHead1.txtTrafName.Text = chooseformDlg.GetResult();
                             }

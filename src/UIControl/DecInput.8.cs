@@ -208,9 +208,9 @@ namespace TelraLia.SuperPass.DEC.UIControl
                     }
 
                     List<DecListItemType> declist = new List<DecListItemType>();
-                    foreach (DecListItemType myList in decList1.bindingSourceDecList.List)
+                    foreach (DecListItemType listItem in decList1.bindingSourceDecList.List)
                     {
-                        declist.Add(myList);
+                        declist.Add(listItem);
                     }
                     if (!CheckListValid(dstImgTypeList, declist.ToArray(), out ErrorMessage))
                     {
@@ -293,11 +293,11 @@ namespace TelraLia.SuperPass.DEC.UIControl
                     {
                         // Only the first character of the manual number is checked against A–D;
                         // the four-character length named in the comment above is not tested.
-                        string tmp = this.decHead1.txtManualNo.Text.Substring(0, 1);
-                        if ("ABCD".Contains(tmp))
+                        string prefix = this.decHead1.txtManualNo.Text.Substring(0, 1);
+                        if ("ABCD".Contains(prefix))
                         {
-                            TelraLia.SuperPass.DEC.UIHint.ManualDecChooseForm aform = new TelraLia.SuperPass.DEC.UIHint.ManualDecChooseForm(this.decHead1.txtTrafName.Text);
-                            bool isExit = false;
+                            TelraLia.SuperPass.DEC.UIHint.ManualDecChooseForm chooseForm = new TelraLia.SuperPass.DEC.UIHint.ManualDecChooseForm(this.decHead1.txtTrafName.Text);
+                            bool isFixedChoice = false;
                             
                             #region 区分展览品增加一个需要
                             // Exhibit declarations get a widened dialog fixed to the fourth
@@ -305,29 +305,29 @@ namespace TelraLia.SuperPass.DEC.UIControl
                             // name.
                             if (dataSource == "45")//展览品报关单
                             {
-                                isExit = true;
+                                isFixedChoice = true;
                             }
-                            if (isExit)
+                            if (isFixedChoice)
                             {
-                                aform.groupBox1.Width = 613;
+                                chooseForm.groupBox1.Width = 613;
 
-                                aform.Width = 646;
-                                aform.Height = 188;
-                                aform.buttonOK.Left = 282;
-                                aform.radioButton1.Enabled = false;
-                                aform.radioButton2.Enabled = false;
-                                aform.radioButton3.Enabled = false;
-                                aform.radioButton1.Checked = aform.radioButton2.Checked = aform.radioButton3.Checked = false;
-                                aform.radioButton4.Visible = true;
-                                aform.radioButton4.Checked = true;
-                                aform.buttonOK.Focus();
+                                chooseForm.Width = 646;
+                                chooseForm.Height = 188;
+                                chooseForm.buttonOK.Left = 282;
+                                chooseForm.radioButton1.Enabled = false;
+                                chooseForm.radioButton2.Enabled = false;
+                                chooseForm.radioButton3.Enabled = false;
+                                chooseForm.radioButton1.Checked = chooseForm.radioButton2.Checked = chooseForm.radioButton3.Checked = false;
+                                chooseForm.radioButton4.Visible = true;
+                                chooseForm.radioButton4.Checked = true;
+                                chooseForm.buttonOK.Focus();
                                
                             }
                             #endregion
-                            aform.ShowDialog();
-                            if (!isExit)
+                            chooseForm.ShowDialog();
+                            if (!isFixedChoice)
                             {
-                                this.decHead1.txtTrafName.Text = aform.GetResult();
+                                this.decHead1.txtTrafName.Text = chooseForm.GetResult();
                             }
                         }
                     }

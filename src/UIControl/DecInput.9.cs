@@ -68,7 +68,7 @@ namespace TelraLia.SuperPass.DEC.UIControl
         /// </summary>
         private void ClientButtonControl()
         {
-            string tempStr = string.Empty;
+            string authCode = string.Empty;
             string clientAuthCode = TelraLia.SuperPass.Framework.ApplicationContext.Instance.ClientAuthCode;
             try
             {
@@ -76,7 +76,7 @@ namespace TelraLia.SuperPass.DEC.UIControl
                 {
                     if (clientAuthCode != string.Empty)
                     {
-                        tempStr = clientAuthCode.ToString().Trim();
+                        authCode = clientAuthCode.ToString().Trim();
                     }
                 }
             }
@@ -87,7 +87,7 @@ namespace TelraLia.SuperPass.DEC.UIControl
 
 
             // A null, empty or blank code leaves every button visible.
-            if (tempStr == string.Empty)
+            if (authCode == string.Empty)
             {
                 //如果此参数为空表示报关单客户端所有功能按钮均可见
                 return;
@@ -97,9 +97,9 @@ namespace TelraLia.SuperPass.DEC.UIControl
                 // Each character position maps to one toolbar button, and only a '0' hides it.
                 // Other characters, position 5 and positions past 9 change nothing. Example:
                 // "1101" hides only the Upload button (position 2).
-                for (int i = 0; i < tempStr.Length; i++)
+                for (int i = 0; i < authCode.Length; i++)
                 {
-                    if (tempStr.Substring(i, 1) == "0")
+                    if (authCode.Substring(i, 1) == "0")
                     {
                         //处理此位是否显示
                         ClientAuthCodeParse(i);
@@ -309,7 +309,7 @@ namespace TelraLia.SuperPass.DEC.UIControl
         /// 判断是否为直通车备案企业
         /// </summary>
         /// <param name="entity"></param>
-        private void IsChannelRegister(DecMessage entity)
+        private void CheckChannelRegister(DecMessage entity)
         {
             this.isChannelRegister = false;
 

@@ -864,9 +864,9 @@ namespace TelraLia.SuperPass.DEC.UIControl
 				#region 是否保税仓库
 				if (!string.IsNullOrEmpty(this.customsFlagStatus) && this.customsFlagStatus.Length > 1)
 				{
-					// The pre-entry ID can be edited when flag position 0 is "1" or when a value
-					// is already present. Otherwise, only a 4-character master customs code
-					// starting with "31" re-enables it.
+					// The pre-entry ID is locked when flag position 0 is "1" or when a value is
+					// already present. Otherwise it opens, except that a 4-character master
+					// customs code starting with "31" locks it.
 					if (this.customsFlagStatus.Substring(0, 1) == "1" || this.decHead1.txtPreEntryId.Text != string.Empty)
 					{
 						CommonTools.SetTextBoxReadOnly(this.decHead1, this.decHead1.txtPreEntryId, true);

@@ -27,8 +27,8 @@ namespace TelraLia.SuperPass.DEC.PrintUI.Report51
             {
                 Column name = columns.Find(c => c.Header == "商品名称、规格型号");
                 name.Width -= 55;
-                int total = columns.FindIndex(c => c.Header == "总价");
-                columns.Insert(total + 1, new Column("工缴费", 55, r => Text(r, "WorkUsd")));
+                int totalIndex = columns.FindIndex(c => c.Header == "总价");
+                columns.Insert(totalIndex + 1, new Column("工缴费", 55, r => Text(r, "WorkUsd")));
             }
             return columns;
         }
