@@ -170,15 +170,13 @@ namespace TelraLia.SuperPass.DEC.UIControl
                 // Codes starting with "52" limit the record number to 12 bytes counted in UTF-8.
                 // Four CJK characters of 3 bytes each already reach the limit. Other offices allow
                 // 32.
-                int len;
                 if (this.MasterCustoms.Substring(0, 2) == "52")
                 {
                     this.decFree1.txtBonno.MaxByteLength = 12;
                     this.decFree1.txtBonno.MaxLength = 12;
-                    len= System.Text.Encoding.UTF8.GetByteCount(this.decFree1.txtBonno.Text);
                     // An existing value over 12 bytes is only focused here, while the Validated
                     // handler clears it.
-                    if (len >12)
+                    if (System.Text.Encoding.UTF8.GetByteCount(this.decFree1.txtBonno.Text) >12)
                         this.decFree1.txtBonno.Focus();
                 }
                 else
@@ -348,11 +346,10 @@ namespace TelraLia.SuperPass.DEC.UIControl
                         #endregion
 
                         #region 对E账册报关单的处理,v1.2.1.1升级为：E帐册报关单由清单生成
-                        string manualNo = decHead1.txtManualNo.Text;
                         // The 19th character (index 18) forbids typing an E-manual declaration at
                         // this office unless it comes from a list (IsQD). The manual number is
                         // then cleared, and the goods list is reset to one empty item numbered 1.
-                        if (ManualTool.IsEEmsManualNo(manualNo) &&
+                        if (ManualTool.IsEEmsManualNo(decHead1.txtManualNo.Text) &&
                             customsFlagStatus.Length >= 19 && customsFlagStatus[18] == '1' && !this.IsQD())
                         {
                             MessageHandler.Error("该申报口岸不允许录入E帐册报关单，必须由清单生成");
@@ -454,13 +451,11 @@ namespace TelraLia.SuperPass.DEC.UIControl
 
 
                         #region 控制备案号的状态
-                        int len;
                         if (this.MasterCustoms.Substring(0, 2) == "52")
                         {
                             this.decFree1.txtBonno.MaxByteLength = 12;
                             this.decFree1.txtBonno.MaxLength = 12;
-                            len = System.Text.Encoding.UTF8.GetByteCount(this.decFree1.txtBonno.Text);
-                            if (len >12)
+                            if (System.Text.Encoding.UTF8.GetByteCount(this.decFree1.txtBonno.Text) >12)
                                 this.decFree1.txtBonno.Text = "";
                         }
                         else

@@ -655,8 +655,7 @@ namespace TelraLia.SuperPass.DEC.UIControl
 
                     try
                     {
-                        DecQueryBiz qrBiz = new DecQueryBiz();
-                        ResultTip tip = qrBiz.Operate(dqdr) as ResultTip;
+                        ResultTip tip = new DecQueryBiz().Operate(dqdr) as ResultTip;
 
                         if (tip.Success == OperateResult.Succeed)
                         {//成功查到预存文件

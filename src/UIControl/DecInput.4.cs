@@ -23,8 +23,7 @@ namespace TelraLia.SuperPass.DEC.UIControl
         #region 保费控件处理
         void txtFeeMark_SelectIndexChanged(object sender, CodeSelectChangeEventArgs args)
         {
-            string id = args.Code;
-            switch (id)
+            switch (args.Code)
             {
                 // Each mark sets a different integer width for the rate, all with four decimals:
                 // mark "1" allows 2 digits, "2" allows 10 and "3" allows 12. Any other code leaves
@@ -265,8 +264,7 @@ namespace TelraLia.SuperPass.DEC.UIControl
                     // The sixth character of the trade code becomes the co-owner code. Codes
                     // shorter than six characters throw here, and the catch clears the co-owner
                     // instead.
-                    string coowner = decHead1.txtTradeCode.Text.Substring(5, 1);
-                    decHead1.txtCoOwner.Code = coowner;
+                    decHead1.txtCoOwner.Code = decHead1.txtTradeCode.Text.Substring(5, 1);
                 }
                 catch
                 {
@@ -549,7 +547,6 @@ namespace TelraLia.SuperPass.DEC.UIControl
             DecLicenseType license;
             string strData;
             int icount;
-            string strGoodsNo;
             #endregion
             // Only the first licence whose document code is "C" (in any case) is used; later rows
             // with the same code are ignored.
@@ -587,8 +584,7 @@ namespace TelraLia.SuperPass.DEC.UIControl
                         strData = "#";
                         for (icount = 0; icount < DstImgs.Length; icount++)
                         {
-                            strGoodsNo = DstImgs[icount].GNo;
-                            strData = strData + strGoodsNo + "#";
+                            strData = strData + DstImgs[icount].GNo + "#";
                         }
                         // strData starts as "#", so its length is always at least 1 and this
                         // branch always runs.
@@ -667,8 +663,7 @@ namespace TelraLia.SuperPass.DEC.UIControl
                             CommonTools.CopyObject(oldItem, newItem);
                             newItem.GNo = Convert.ToString(decList1.bindingSourceDecList.List.Count + 1);
                             decList1.bindingSourceDecListTemp.ResetCurrentItem();
-                            DecListItemType decFeeItem2 = CommonTools.CloneObject(newItem) as DecListItemType;
-                            this.decList1.bindingSourceDecList.Add(decFeeItem2);
+                            this.decList1.bindingSourceDecList.Add(CommonTools.CloneObject(newItem));
                             lastDecTotal = lastContrItem = "";
                         }
                         else

@@ -370,7 +370,6 @@ namespace TelraLia.SuperPass.DEC.UIControl
 
                 //检查集装箱号是否重复
 
-                DecContainerType container = null;
                 DecContainerType current;
                 int i;
                 if (this.decContainer1.gridViewConta.SelectedRows.Count > 0)
@@ -408,8 +407,7 @@ namespace TelraLia.SuperPass.DEC.UIControl
                     }
                     // Adds a clone, because the temp item is reused and cleared for the next
                     // entry; adding it directly would tie the list row to the entry boxes.
-                    container = CommonTools.CloneObject(obj) as DecContainerType;
-                    this.decContainer1.bindingSourceDecContainer.Add(container);
+                    this.decContainer1.bindingSourceDecContainer.Add(CommonTools.CloneObject(obj));
                 }
                 //调整光标位置
                 this.decContainer1.gridViewConta.Rows[0].Selected = false;
@@ -446,7 +444,6 @@ namespace TelraLia.SuperPass.DEC.UIControl
                 }
 
             }
-            string s = CodeListSet.Instance["Customs"].Code2Value("5100");
         }
 
         private void bindingSourceDecContainer_ListChanged(object sender, System.ComponentModel.ListChangedEventArgs e)
@@ -582,7 +579,6 @@ namespace TelraLia.SuperPass.DEC.UIControl
                 this.MessageHandler.Warning("随附单证代码不能为c");
                 return;
             }
-            DecLicenseType obj = null;
             if (this.decDocu1.gridViewDocu.SelectedRows.Count > 0)
             {
                 DecLicenseType current = this.decDocu1.bindingSourceDecLicense.Current as DecLicenseType;
@@ -661,8 +657,7 @@ namespace TelraLia.SuperPass.DEC.UIControl
                         return;
                     }
                 }
-                obj = CommonTools.CloneObject(this.decDocu1.bindingSourceDecLicenseTemp.Current) as DecLicenseType;
-                this.decDocu1.bindingSourceDecLicense.Add(obj);
+                this.decDocu1.bindingSourceDecLicense.Add(CommonTools.CloneObject(this.decDocu1.bindingSourceDecLicenseTemp.Current));
             }
             //调整光标位置
             this.decDocu1.gridViewDocu.Rows[0].Selected = false;

@@ -102,8 +102,7 @@ using TelraLia.SuperPass.PubService.Ref.Entity;
 
         public bool HasDeclRegInfo()
         {
-            string decNo = ApplicationContextTools.GetDecNo();
-            if (string.IsNullOrEmpty(decNo))
+            if (string.IsNullOrEmpty(ApplicationContextTools.GetDecNo()))
             {
                 return false;
             }
@@ -848,11 +847,10 @@ using TelraLia.SuperPass.PubService.Ref.Entity;
                         MessageHandler.Warning("加工贸易内销征税联系单表头备案号和报关单表头备案号不一致!");
                         return false;
                     }
-                    string dsType = dst.DsType;
                     DstImgType[] dstList;
                     // Sheet types 1, 2 and 4 read material lines. Type 3 reads finished goods,
                     // which are mapped onto the same shape. Any other type stops the declaration.
-                    switch (dsType)
+                    switch (dst.DsType)
                     {
                         case "1":
                         case "2":
@@ -1039,8 +1037,7 @@ using TelraLia.SuperPass.PubService.Ref.Entity;
             bool isValid = true;
             ErrMsg = string.Empty;
             if (list == null) return true;
-            int count = list.Length;
-            if (count > 0)
+            if (list.Length > 0)
             {
                 string dst_conts = "#";
                 foreach (DstImgType img in dstImgs)

@@ -123,10 +123,10 @@ namespace TelraLia.SuperPass.DEC.UIControl
             string tradeMode = this.decHead1.txtTradeMode.Code;
             // The contact form rule runs only when a trade mode is entered and still editable. The
             // inner repeat of this test therefore always takes its true branch.
-            if (tradeMode.Length > 0 && ((SpTextBox)this.decHead1.txtTradeMode).State != ControlState.ReadOnly)
+            if (tradeMode.Length > 0 && this.decHead1.txtTradeMode.State != ControlState.ReadOnly)
             {
                 bool isNeedCheck = false;
-                if (tradeMode.Length > 0 && ((SpTextBox)this.decHead1.txtTradeMode).State != ControlState.ReadOnly)
+                if (tradeMode.Length > 0 && this.decHead1.txtTradeMode.State != ControlState.ReadOnly)
                 {
                     switch (tradeMode)
                     {
@@ -514,8 +514,7 @@ namespace TelraLia.SuperPass.DEC.UIControl
 
         protected override IBizCheck Declare_3_GetBizCheck_Optional()
         {
-            DecDeclareCheck bizCheck = new DecDeclareCheck(this.isPreCheck);
-            return bizCheck;
+            return new DecDeclareCheck(this.isPreCheck);
         }
 
         protected override IBizOperate Declare_3_GetBizDeclare_Required()

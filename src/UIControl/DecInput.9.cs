@@ -76,7 +76,7 @@ namespace TelraLia.SuperPass.DEC.UIControl
                 {
                     if (clientAuthCode != string.Empty)
                     {
-                        authCode = clientAuthCode.ToString().Trim();
+                        authCode = clientAuthCode.Trim();
                     }
                 }
             }
@@ -294,13 +294,11 @@ namespace TelraLia.SuperPass.DEC.UIControl
             // general DecRpt layout.
             if (masterCustomsFirstTwoWord == "51")
             {
-                DecRpt51 decRpt51 = new DecRpt51(entity);
-                decRpt51.Print();
+                new DecRpt51(entity).Print();
             }
             else
             {
-                DecRpt printForm = new DecRpt(entity);
-                printForm.Print();
+                new DecRpt(entity).Print();
             }
         }
 

@@ -786,8 +786,7 @@ namespace TelraLia.SuperPass.DEC.UIControl
 			{
 				// Substring throws when the trade code is shorter than 6 characters. The catch
 				// then clears the enterprise-nature code.
-				string no = this.decHead1.txtTradeCode.Text.Substring(5, 1);
-				this.decHead1.txtCoOwner.Code = no;      //企业性质代码
+				this.decHead1.txtCoOwner.Code = this.decHead1.txtTradeCode.Text.Substring(5, 1);      //企业性质代码
 			}
 			catch
 			{

@@ -62,7 +62,7 @@ namespace TelraLia.SuperPass.DEC.UIPresent
       // 
       // txtNoteS
       // 
-      this.txtNoteS.ActiveBackColor = System.Drawing.Color.FromArgb(((int)(190)), ((int)(200)), ((int)(210)));
+      this.txtNoteS.ActiveBackColor = System.Drawing.Color.FromArgb(190, 200, 210);
       this.txtNoteS.ActiveForeColor = System.Drawing.SystemColors.WindowText;
       this.txtNoteS.AllowChangeFocusOnError = true;
       this.txtNoteS.BackColor = System.Drawing.SystemColors.Window;
@@ -71,7 +71,7 @@ namespace TelraLia.SuperPass.DEC.UIPresent
       this.txtNoteS.Comment = null;
       this.txtNoteS.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bindingSourceTrnHead, "Notes", true));
       this.txtNoteS.EnterChangeFocus = true;
-      this.txtNoteS.ErrorBackColor = System.Drawing.Color.FromArgb(((int)(255)), ((int)(192)), ((int)(192)));
+      this.txtNoteS.ErrorBackColor = System.Drawing.Color.FromArgb(255, 192, 192);
       this.txtNoteS.ErrorForeColor = System.Drawing.SystemColors.WindowText;
       this.txtNoteS.ForeColor = System.Drawing.SystemColors.WindowText;
       this.txtNoteS.Location = new System.Drawing.Point(383, 65);
@@ -88,7 +88,7 @@ namespace TelraLia.SuperPass.DEC.UIPresent
       this.txtNoteS.TabIndex = 7;
       this.txtNoteS.UpDownChangeFocus = true;
       this.txtNoteS.UseDefaultControlStyle = true;
-      this.txtNoteS.WarningBackColor = System.Drawing.Color.FromArgb(((int)(255)), ((int)(255)), ((int)(192)));
+      this.txtNoteS.WarningBackColor = System.Drawing.Color.FromArgb(255, 255, 192);
       this.txtNoteS.WarningForeColor = System.Drawing.SystemColors.WindowText;
       // 
       // bindingSourceTrnHead
@@ -116,7 +116,7 @@ namespace TelraLia.SuperPass.DEC.UIPresent
       // 
       // txtTransNo
       // 
-      this.txtTransNo.ActiveBackColor = System.Drawing.Color.FromArgb(((int)(190)), ((int)(200)), ((int)(210)));
+      this.txtTransNo.ActiveBackColor = System.Drawing.Color.FromArgb(190, 200, 210);
       this.txtTransNo.ActiveForeColor = System.Drawing.SystemColors.WindowText;
       this.txtTransNo.AllowChangeFocusOnError = false;
       this.txtTransNo.BackColor = System.Drawing.Color.LightGray;
@@ -126,7 +126,7 @@ namespace TelraLia.SuperPass.DEC.UIPresent
       this.txtTransNo.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bindingSourceTrnHead, "TransNo", true));
       this.txtTransNo.Enabled = false;
       this.txtTransNo.EnterChangeFocus = true;
-      this.txtTransNo.ErrorBackColor = System.Drawing.Color.FromArgb(((int)(255)), ((int)(192)), ((int)(192)));
+      this.txtTransNo.ErrorBackColor = System.Drawing.Color.FromArgb(255, 192, 192);
       this.txtTransNo.ErrorForeColor = System.Drawing.SystemColors.WindowText;
       this.txtTransNo.Location = new System.Drawing.Point(383, 25);
       this.txtTransNo.MaxByteLength = 16;
@@ -145,7 +145,7 @@ namespace TelraLia.SuperPass.DEC.UIPresent
       this.txtTransNo.TabIndex = 1;
       this.txtTransNo.UpDownChangeFocus = true;
       this.txtTransNo.UseDefaultControlStyle = true;
-      this.txtTransNo.WarningBackColor = System.Drawing.Color.FromArgb(((int)(255)), ((int)(255)), ((int)(192)));
+      this.txtTransNo.WarningBackColor = System.Drawing.Color.FromArgb(255, 255, 192);
       this.txtTransNo.WarningForeColor = System.Drawing.SystemColors.WindowText;
       // 
       // label5
@@ -170,16 +170,16 @@ namespace TelraLia.SuperPass.DEC.UIPresent
       // 
       // txtTrafCustomsNo
       // 
-      this.txtTrafCustomsNo.ActiveBackColor = System.Drawing.Color.FromArgb(((int)(190)), ((int)(200)), ((int)(210)));
+      this.txtTrafCustomsNo.ActiveBackColor = System.Drawing.Color.FromArgb(190, 200, 210);
       this.txtTrafCustomsNo.ActiveForeColor = System.Drawing.SystemColors.WindowText;
       this.txtTrafCustomsNo.AllowChangeFocusOnError = true;
-      this.txtTrafCustomsNo.BackColor = System.Drawing.Color.FromArgb(((int)(255)), ((int)(255)), ((int)(225)));
+      this.txtTrafCustomsNo.BackColor = System.Drawing.Color.FromArgb(255, 255, 225);
       this.txtTrafCustomsNo.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
       this.txtTrafCustomsNo.Caption = "境内运输工具编号";
       this.txtTrafCustomsNo.Comment = "境内运输方式为海运、汽车的，必须输入运输工具海关10位编号，其它运输方式为空";
       this.txtTrafCustomsNo.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bindingSourceTrnHead, "TrafCustomsNo", true));
       this.txtTrafCustomsNo.EnterChangeFocus = true;
-      this.txtTrafCustomsNo.ErrorBackColor = System.Drawing.Color.FromArgb(((int)(255)), ((int)(192)), ((int)(192)));
+      this.txtTrafCustomsNo.ErrorBackColor = System.Drawing.Color.FromArgb(255, 192, 192);
       this.txtTrafCustomsNo.ErrorForeColor = System.Drawing.SystemColors.WindowText;
       this.txtTrafCustomsNo.ForeColor = System.Drawing.SystemColors.WindowText;
       this.txtTrafCustomsNo.Location = new System.Drawing.Point(383, 45);
@@ -187,7 +187,7 @@ namespace TelraLia.SuperPass.DEC.UIPresent
       this.txtTrafCustomsNo.MaxLength = 13;
       this.txtTrafCustomsNo.MinLength = 0;
       this.txtTrafCustomsNo.Name = "txtTrafCustomsNo";
-      this.txtTrafCustomsNo.NormalBackColor = System.Drawing.Color.FromArgb(((int)(255)), ((int)(255)), ((int)(225)));
+      this.txtTrafCustomsNo.NormalBackColor = System.Drawing.Color.FromArgb(255, 255, 225);
       this.txtTrafCustomsNo.NormalForeColor = System.Drawing.SystemColors.WindowText;
       this.txtTrafCustomsNo.Pattern = "^[0-9a-zA-Z]*$";
       this.txtTrafCustomsNo.PatternDesc = "请输入字母或数字";
@@ -198,7 +198,7 @@ namespace TelraLia.SuperPass.DEC.UIPresent
       this.txtTrafCustomsNo.TabIndex = 4;
       this.txtTrafCustomsNo.UpDownChangeFocus = true;
       this.txtTrafCustomsNo.UseDefaultControlStyle = true;
-      this.txtTrafCustomsNo.WarningBackColor = System.Drawing.Color.FromArgb(((int)(255)), ((int)(255)), ((int)(192)));
+      this.txtTrafCustomsNo.WarningBackColor = System.Drawing.Color.FromArgb(255, 255, 192);
       this.txtTrafCustomsNo.WarningForeColor = System.Drawing.SystemColors.WindowText;
       // 
       // label3
@@ -213,16 +213,16 @@ namespace TelraLia.SuperPass.DEC.UIPresent
       // 
       // txtNativeShipName
       // 
-      this.txtNativeShipName.ActiveBackColor = System.Drawing.Color.FromArgb(((int)(190)), ((int)(200)), ((int)(210)));
+      this.txtNativeShipName.ActiveBackColor = System.Drawing.Color.FromArgb(190, 200, 210);
       this.txtNativeShipName.ActiveForeColor = System.Drawing.SystemColors.WindowText;
       this.txtNativeShipName.AllowChangeFocusOnError = true;
-      this.txtNativeShipName.BackColor = System.Drawing.Color.FromArgb(((int)(255)), ((int)(255)), ((int)(225)));
+      this.txtNativeShipName.BackColor = System.Drawing.Color.FromArgb(255, 255, 225);
       this.txtNativeShipName.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
       this.txtNativeShipName.Caption = "境内运输工具名称";
       this.txtNativeShipName.Comment = "“海运、公路”,输入海关备案名称；“铁路”,输入车厢编号";
       this.txtNativeShipName.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bindingSourceTrnHead, "NativeShipName", true));
       this.txtNativeShipName.EnterChangeFocus = true;
-      this.txtNativeShipName.ErrorBackColor = System.Drawing.Color.FromArgb(((int)(255)), ((int)(192)), ((int)(192)));
+      this.txtNativeShipName.ErrorBackColor = System.Drawing.Color.FromArgb(255, 192, 192);
       this.txtNativeShipName.ErrorForeColor = System.Drawing.SystemColors.WindowText;
       this.txtNativeShipName.ForeColor = System.Drawing.SystemColors.WindowText;
       this.txtNativeShipName.Location = new System.Drawing.Point(664, 45);
@@ -230,7 +230,7 @@ namespace TelraLia.SuperPass.DEC.UIPresent
       this.txtNativeShipName.MaxLength = 30;
       this.txtNativeShipName.MinLength = 0;
       this.txtNativeShipName.Name = "txtNativeShipName";
-      this.txtNativeShipName.NormalBackColor = System.Drawing.Color.FromArgb(((int)(255)), ((int)(255)), ((int)(225)));
+      this.txtNativeShipName.NormalBackColor = System.Drawing.Color.FromArgb(255, 255, 225);
       this.txtNativeShipName.NormalForeColor = System.Drawing.SystemColors.WindowText;
       this.txtNativeShipName.ReadOnlyBackColor = System.Drawing.Color.LightGray;
       this.txtNativeShipName.ReadOnlyForeColor = System.Drawing.SystemColors.WindowText;
@@ -239,7 +239,7 @@ namespace TelraLia.SuperPass.DEC.UIPresent
       this.txtNativeShipName.TabIndex = 5;
       this.txtNativeShipName.UpDownChangeFocus = true;
       this.txtNativeShipName.UseDefaultControlStyle = true;
-      this.txtNativeShipName.WarningBackColor = System.Drawing.Color.FromArgb(((int)(255)), ((int)(255)), ((int)(192)));
+      this.txtNativeShipName.WarningBackColor = System.Drawing.Color.FromArgb(255, 255, 192);
       this.txtNativeShipName.WarningForeColor = System.Drawing.SystemColors.WindowText;
       // 
       // label11
@@ -254,10 +254,10 @@ namespace TelraLia.SuperPass.DEC.UIPresent
       // 
       // txtNativeTrafMode
       // 
-      this.txtNativeTrafMode.ActiveBackColor = System.Drawing.Color.FromArgb(((int)(190)), ((int)(200)), ((int)(210)));
+      this.txtNativeTrafMode.ActiveBackColor = System.Drawing.Color.FromArgb(190, 200, 210);
       this.txtNativeTrafMode.ActiveForeColor = System.Drawing.SystemColors.WindowText;
       this.txtNativeTrafMode.AllowChangeFocusOnError = true;
-      this.txtNativeTrafMode.BackColor = System.Drawing.Color.FromArgb(((int)(255)), ((int)(255)), ((int)(225)));
+      this.txtNativeTrafMode.BackColor = System.Drawing.Color.FromArgb(255, 255, 225);
       this.txtNativeTrafMode.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
       this.txtNativeTrafMode.Caption = "境内运输方式";
       this.txtNativeTrafMode.CaseSensitive = false;
@@ -266,7 +266,7 @@ namespace TelraLia.SuperPass.DEC.UIPresent
       this.txtNativeTrafMode.Comment = "输入运输代码(1位)";
       this.txtNativeTrafMode.DataBindings.Add(new System.Windows.Forms.Binding("Code", this.bindingSourceTrnHead, "NativeTrafMode", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
       this.txtNativeTrafMode.EnterChangeFocus = true;
-      this.txtNativeTrafMode.ErrorBackColor = System.Drawing.Color.FromArgb(((int)(255)), ((int)(192)), ((int)(192)));
+      this.txtNativeTrafMode.ErrorBackColor = System.Drawing.Color.FromArgb(255, 192, 192);
       this.txtNativeTrafMode.ErrorForeColor = System.Drawing.SystemColors.WindowText;
       this.txtNativeTrafMode.ForeColor = System.Drawing.SystemColors.WindowText;
       this.txtNativeTrafMode.ListSource = null;
@@ -275,7 +275,7 @@ namespace TelraLia.SuperPass.DEC.UIPresent
       this.txtNativeTrafMode.MaxLines = 10;
       this.txtNativeTrafMode.MinLength = 0;
       this.txtNativeTrafMode.Name = "txtNativeTrafMode";
-      this.txtNativeTrafMode.NormalBackColor = System.Drawing.Color.FromArgb(((int)(255)), ((int)(255)), ((int)(225)));
+      this.txtNativeTrafMode.NormalBackColor = System.Drawing.Color.FromArgb(255, 255, 225);
       this.txtNativeTrafMode.NormalForeColor = System.Drawing.SystemColors.WindowText;
       this.txtNativeTrafMode.PrefixLength = 0;
       this.txtNativeTrafMode.ReadOnlyBackColor = System.Drawing.Color.LightGray;
@@ -287,12 +287,12 @@ namespace TelraLia.SuperPass.DEC.UIPresent
       this.txtNativeTrafMode.TabIndex = 3;
       this.txtNativeTrafMode.UpDownChangeFocus = true;
       this.txtNativeTrafMode.UseDefaultControlStyle = true;
-      this.txtNativeTrafMode.WarningBackColor = System.Drawing.Color.FromArgb(((int)(255)), ((int)(255)), ((int)(192)));
+      this.txtNativeTrafMode.WarningBackColor = System.Drawing.Color.FromArgb(255, 255, 192);
       this.txtNativeTrafMode.WarningForeColor = System.Drawing.SystemColors.WindowText;
       // 
       // txtNativeVoyageNo
       // 
-      this.txtNativeVoyageNo.ActiveBackColor = System.Drawing.Color.FromArgb(((int)(190)), ((int)(200)), ((int)(210)));
+      this.txtNativeVoyageNo.ActiveBackColor = System.Drawing.Color.FromArgb(190, 200, 210);
       this.txtNativeVoyageNo.ActiveForeColor = System.Drawing.SystemColors.WindowText;
       this.txtNativeVoyageNo.AllowChangeFocusOnError = true;
       this.txtNativeVoyageNo.BackColor = System.Drawing.SystemColors.Window;
@@ -301,7 +301,7 @@ namespace TelraLia.SuperPass.DEC.UIPresent
       this.txtNativeVoyageNo.Comment = "“海运”方式必须输入船舶的航次。其它境内运输方式为空";
       this.txtNativeVoyageNo.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bindingSourceTrnHead, "NativeVoyageNo", true));
       this.txtNativeVoyageNo.EnterChangeFocus = true;
-      this.txtNativeVoyageNo.ErrorBackColor = System.Drawing.Color.FromArgb(((int)(255)), ((int)(192)), ((int)(192)));
+      this.txtNativeVoyageNo.ErrorBackColor = System.Drawing.Color.FromArgb(255, 192, 192);
       this.txtNativeVoyageNo.ErrorForeColor = System.Drawing.SystemColors.WindowText;
       this.txtNativeVoyageNo.ForeColor = System.Drawing.SystemColors.WindowText;
       this.txtNativeVoyageNo.Location = new System.Drawing.Point(102, 65);
@@ -318,7 +318,7 @@ namespace TelraLia.SuperPass.DEC.UIPresent
       this.txtNativeVoyageNo.TabIndex = 6;
       this.txtNativeVoyageNo.UpDownChangeFocus = true;
       this.txtNativeVoyageNo.UseDefaultControlStyle = true;
-      this.txtNativeVoyageNo.WarningBackColor = System.Drawing.Color.FromArgb(((int)(255)), ((int)(255)), ((int)(192)));
+      this.txtNativeVoyageNo.WarningBackColor = System.Drawing.Color.FromArgb(255, 255, 192);
       this.txtNativeVoyageNo.WarningForeColor = System.Drawing.SystemColors.WindowText;
       // 
       // label9
@@ -343,7 +343,7 @@ namespace TelraLia.SuperPass.DEC.UIPresent
       // 
       // txtTurnNo
       // 
-      this.txtTurnNo.ActiveBackColor = System.Drawing.Color.FromArgb(((int)(190)), ((int)(200)), ((int)(210)));
+      this.txtTurnNo.ActiveBackColor = System.Drawing.Color.FromArgb(190, 200, 210);
       this.txtTurnNo.ActiveForeColor = System.Drawing.SystemColors.WindowText;
       this.txtTurnNo.AllowChangeFocusOnError = true;
       this.txtTurnNo.BackColor = System.Drawing.Color.LightGray;
@@ -352,7 +352,7 @@ namespace TelraLia.SuperPass.DEC.UIPresent
       this.txtTurnNo.Comment = null;
       this.txtTurnNo.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bindingSourceTrnHead, "TurnNo", true));
       this.txtTurnNo.EnterChangeFocus = true;
-      this.txtTurnNo.ErrorBackColor = System.Drawing.Color.FromArgb(((int)(255)), ((int)(192)), ((int)(192)));
+      this.txtTurnNo.ErrorBackColor = System.Drawing.Color.FromArgb(255, 192, 192);
       this.txtTurnNo.ErrorForeColor = System.Drawing.SystemColors.WindowText;
       this.txtTurnNo.Location = new System.Drawing.Point(102, 25);
       this.txtTurnNo.MaxByteLength = 16;
@@ -369,7 +369,7 @@ namespace TelraLia.SuperPass.DEC.UIPresent
       this.txtTurnNo.TabIndex = 0;
       this.txtTurnNo.UpDownChangeFocus = true;
       this.txtTurnNo.UseDefaultControlStyle = true;
-      this.txtTurnNo.WarningBackColor = System.Drawing.Color.FromArgb(((int)(255)), ((int)(255)), ((int)(192)));
+      this.txtTurnNo.WarningBackColor = System.Drawing.Color.FromArgb(255, 255, 192);
       this.txtTurnNo.WarningForeColor = System.Drawing.SystemColors.WindowText;
       // 
       // label1

@@ -50,10 +50,9 @@ namespace TelraLia.SuperPass.AppFramework2.UIPresent
             this.hintsHooked = true;
             foreach (SpTextBox box in this.Boxes<SpTextBox>())
             {
-                SpTextBox b = box;
-                b.Enter += delegate
+                box.Enter += delegate
                 {
-                    if (this.StatusHandler != null) this.StatusHandler(Hint(b));
+                    if (this.StatusHandler != null) this.StatusHandler(Hint(box));
                 };
             }
         }

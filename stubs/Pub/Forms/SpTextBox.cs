@@ -134,7 +134,7 @@ namespace TelraLia.Pub.Forms
 
         private void MoveFocus(bool forward)
         {
-            Control top = (Control)this.FindForm() ?? this.Parent;
+            Control top = this.FindForm() ?? this.Parent;
             if (top != null) top.SelectNextControl(this, forward, true, true, true);
         }
 
