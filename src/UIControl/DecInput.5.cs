@@ -704,7 +704,7 @@ namespace TelraLia.SuperPass.DEC.UIControl
 			TelraLia.SuperPass.AppFramework2.Common.ResultTip ret = biz.Operate(request);
 			// Success is 0 and clears both identifiers. Any other value keeps isPDB true and the
 			// identifiers, so the unbind can be asked again.
-			if (ret.Success == 0)
+			if (ret.Success == TelraLia.SuperPass.AppFramework2.Common.OperateResult.Succeed)
 			{
 				tgdEntryID = "";
 				tgdSeqNo = "";
